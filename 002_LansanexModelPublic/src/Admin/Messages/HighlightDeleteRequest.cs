@@ -1,0 +1,17 @@
+using Lansanex.Model.Public.Common.Base;
+using System;
+using System.Runtime.Serialization;
+
+namespace Lansanex.Model.Public.Admin.Messages
+{
+    /// <summary>
+    /// The explicit contract Name and Namespace fix the wire name, so renaming the class does not
+    /// change it.
+    /// </summary>
+    [Serializable]
+    [DataContract(Name = "HighlightDeleteRequest", Namespace = "http://Lansanex.API.Common/")]
+    public class HighlightDeleteRequest : Request
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Lansanex.Model.Public.Common.Base;
+using Lansanex.Model.Public.Users;
+
+namespace Lansanex.Model.Public.Admin.Messages
+{
+    /// <summary>
+    /// Has no members, so it carries only what the base Response holds.
+    /// </summary>
+    public class UserChangePasswordResponse : Response
+    {
+    }
+}

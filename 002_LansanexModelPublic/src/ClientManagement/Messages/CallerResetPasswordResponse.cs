@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+using Lansanex.Model.Public.Common.Base;
+
+namespace Lansanex.Model.Public.ClientManagement.Messages
+{
+    /// <summary>
+    /// Carries no payload. The outcome is reported through the base Response.
+    /// </summary>
+    [DataContract]
+    public class CallerResetPasswordResponse : Response
+    {
+        
+    }
+}

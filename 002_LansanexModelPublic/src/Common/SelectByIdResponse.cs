@@ -1,0 +1,29 @@
+using System.Runtime.Serialization;
+using Lansanex.Model.Public.Common.Base;
+
+namespace Lansanex.Model.Public.Common
+{
+    /// <summary>
+    /// Found is set by the Item setter, so any assignment, even null, marks the item as found.
+    /// </summary>
+    [DataContract]
+    public class SelectByIdResponse<T> : Response
+    {
+        private T _item;
+
+        [DataMember]
+        public bool Found { get; set; }
+
+        [DataMember]
+        public T Item
+        {
+            get { return _item; }
+            // The deserializer may set Found after Item, in which case the sent Found value wins.
+            set
+            {
+                _item = value;
+                Found = true;
+            }
+        }
+    }
+}

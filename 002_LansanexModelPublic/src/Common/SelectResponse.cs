@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Lansanex.Model.Public.Common.Base;
+
+namespace Lansanex.Model.Public.Common
+{
+    /// <summary>
+    /// Results starts empty, so a response with no matches holds an empty list unless
+    /// deserialization leaves it null.
+    /// </summary>
+    [DataContract]
+    public class SelectResponse<T> : Response
+    {
+        [DataMember]
+        public List<T> Results { get; set; }
+
+        public SelectResponse()
+        {
+            Results = new List<T>();
+        }
+    }
+
+    [DataContract]
+    public class SelectWithDefaultResponse<T> : SelectResponse<T>
+    {
+        /// <summary>
+        /// Has no DataMember, so DefaultItem is dropped when serialized by data contract.
+        /// </summary>
+        public T DefaultItem { get; set; }
+    }
+}

@@ -1,0 +1,46 @@
+#region
+
+using System.Runtime.Serialization;
+using Lansanex.Model.Public.Common.Base;
+
+#endregion
+
+namespace Lansanex.Model.Public.PlatformManagement.Messages {
+   [DataContract]
+   public class ComponentStatusUpdateRequest : ManagementRequest
+   {
+
+   // ***********************************************************************
+   #region Properties
+
+   // =======================================================================
+
+      [DataMember]
+       public string ServerName
+       {
+         get;
+         set;
+        }
+
+      [DataMember]
+       public string ComponentName
+       {
+           get;
+           set;
+       }
+
+    // =======================================================================
+      [DataMember]
+      public bool IsEnabled {
+            get;
+            set;
+        }
+    // =======================================================================
+      [DataMember]
+      public string Nonce {
+            get;
+            set;
+        }
+    #endregion
+    }
+}

@@ -1,0 +1,23 @@
+#region
+
+using System.Runtime.Serialization;
+using Lansanex.Model.Public.Common.Base;
+
+#endregion
+
+namespace Lansanex.Model.Public.PlatformManagement.Messages {
+   [DataContract]
+   public class ProductSelectByDomainRequest : ManagementRequest {
+
+   // ***********************************************************************
+   #region Properties
+
+    // =======================================================================
+      [DataMember]
+      public string Domain {
+            get;
+            set;
+        }
+    #endregion
+    }
+}

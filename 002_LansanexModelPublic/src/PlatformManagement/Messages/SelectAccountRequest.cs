@@ -1,0 +1,30 @@
+#region
+
+using System.Runtime.Serialization;
+using Lansanex.Model.Public.Common;
+using Lansanex.Model.Public.Common.Base;
+
+#endregion
+
+namespace Lansanex.Model.Public.PlatformManagement.Messages {
+   [DataContract]
+   public class SelectAccountRequest : ManagementRequest {
+
+   // ***********************************************************************
+   #region Constructors
+
+    #endregion
+
+   // ***********************************************************************
+   #region Properties
+
+   // =======================================================================
+      [DataMember]
+      public string UrlCode {
+            get;
+            set;
+        }
+
+        #endregion
+    }
+}
