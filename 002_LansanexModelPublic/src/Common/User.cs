@@ -11,17 +11,17 @@ namespace Lansanex.Model.Public.Common
         /// Values tagged with ShowInEmailTemplate are exposed to email templates under the given
         /// key, so renaming a key changes what existing templates can reference.
         /// </summary>
-        [global::ShowInEmailTemplate("User_ID")]
+        [ShowInEmailTemplate("User_ID")]
         [global::System.ComponentModel.DisplayName("ID")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id { get; set; }
 
-        [global::ShowInEmailTemplate("User_FirstName")]
+        [ShowInEmailTemplate("User_FirstName")]
         [global::System.ComponentModel.DisplayName("First Name")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FirstName { get; set; }
 
-        [global::ShowInEmailTemplate("User_LastName")]
+        [ShowInEmailTemplate("User_LastName")]
         [global::System.ComponentModel.DisplayName("Last Name")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LastName { get; set; }
@@ -33,7 +33,7 @@ namespace Lansanex.Model.Public.Common
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string FullName { get; set; }
 
-        [global::ShowInEmailTemplate("User_Email")]
+        [ShowInEmailTemplate("User_Email")]
         [global::System.ComponentModel.DisplayName("Email")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string EmailAddress { get; set; }
@@ -41,7 +41,7 @@ namespace Lansanex.Model.Public.Common
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string DomainLoginName { get; set; }
 
-        [global::ShowInEmailTemplate("User_Admin")]
+        [ShowInEmailTemplate("User_Admin")]
         [global::System.ComponentModel.DisplayName("Is Admin")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsAdmin { get; set; }
@@ -78,22 +78,22 @@ namespace Lansanex.Model.Public.Common
         public bool AllowApiAccess { get; set; }
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::ShowInEmailTemplate("User_JobTitle")]
+        [ShowInEmailTemplate("User_JobTitle")]
         [global::System.ComponentModel.DisplayName("Job Title")]
         public string JobTitle { get; set; }
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::ShowInEmailTemplate("User_Phone1")]
+        [ShowInEmailTemplate("User_Phone1")]
         [global::System.ComponentModel.DisplayName("Phone 1")]
         public string Phone1 { get; set; }
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::ShowInEmailTemplate("User_Phone2")]
+        [ShowInEmailTemplate("User_Phone2")]
         [global::System.ComponentModel.DisplayName("Phone 2")]
         public string Phone2 { get; set; }
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::ShowInEmailTemplate("User_Phone3")]
+        [ShowInEmailTemplate("User_Phone3")]
         [global::System.ComponentModel.DisplayName("Phone 3")]
         public string Phone3 { get; set; }
 
@@ -114,7 +114,7 @@ namespace Lansanex.Model.Public.Common
         /// fields.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::ShowInEmailTemplate("User_Notes")]
+        [ShowInEmailTemplate("User_Notes")]
         public string Notes { get; set; }
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using Lansanex.Model.Public.Common;
 using Lansanex.Model.Public.Meta;
-using Lansanex.Model.Public.Security.Messages;
-using Lansanex.Model.Public.Security.SchemaObjects;
 
 namespace Lansanex.Model.Public.KnowledgeManagement
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Lansanex.Model.Public.Common.Base;
-using Lansanex.Model.Serializing;
 
 namespace Lansanex.Model.Public.Admin.Messages
 {

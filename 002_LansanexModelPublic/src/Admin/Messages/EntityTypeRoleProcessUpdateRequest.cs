@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Lansanex.Model.Public.Common;
 using Lansanex.Model.Public.Common.Base;
-using Lansanex.Model.Serializing;
 
 namespace Lansanex.Model.Public.Admin.Messages
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Lansanex.Model.Public.Common;
 using Lansanex.Model.Public.Common.Base;
-using Lansanex.Model.Serializing;
 
 namespace Lansanex.Model.Public.Admin.Messages
 {

@@ -1,5 +1,4 @@
 using Lansanex.Model.Public.Common.Base;
-using Lansanex.Model.Public.Users;
 
 namespace Lansanex.Model.Public.Admin.Messages
 {

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using Lansanex.Model.Public.Common.JsonConverters;
 
 namespace Lansanex.Model.Public.ClientManagement.Messages
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Lansanex.Model.Public.Common.Base;
-using Lansanex.Model.Public.Core.Entities;
-using Lansanex.Model.Public.EntityModel.Core.Entity;
-using Lansanex.Model.Public.EntityModel.Core.Workflow;
 
 namespace Lansanex.Model.Public.Common.Messages
 {

@@ -1,6 +1,6 @@
 using System.Runtime.Serialization;
 using Lansanex.Model.Public.Common;
-using Lansanex.Model.Public.Dashboard.Messages;
+using Lansanex.Model.Public.List.Messages;
 
 namespace Lansanex.Model.Public.Flex.Messages
 {

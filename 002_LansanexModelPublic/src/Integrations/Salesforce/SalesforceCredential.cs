@@ -1,9 +1,6 @@
 using System.Runtime.Serialization;
-using Lansanex.Model.Public.AdminData;
 using Lansanex.Model.Public.Common;
 using Lansanex.Model.Public.KnowledgeManagement;
-using Lansanex.Model.Public.Linking;
-using Lansanex.Model.Public.Microsoft;
 
 namespace Lansanex.Model.Public.Integrations.Salesforce
 {

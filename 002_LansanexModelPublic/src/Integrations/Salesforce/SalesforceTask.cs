@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Lansanex.Model.Public.Common;
 using Lansanex.Model.Public.KnowledgeManagement;
-using Lansanex.Model.Public.Linking;
-using Lansanex.Model.Public.Assets;
 
 namespace Lansanex.Model.Public.Integrations.Salesforce
 {

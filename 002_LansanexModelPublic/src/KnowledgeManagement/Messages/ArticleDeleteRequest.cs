@@ -1,6 +1,5 @@
 using Lansanex.Model.Public.Common;
 using Lansanex.Model.Public.Common.Base;
-using Lansanex.Model.Public.AdminData.Messages;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

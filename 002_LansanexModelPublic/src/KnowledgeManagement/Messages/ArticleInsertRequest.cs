@@ -2,7 +2,6 @@ using Lansanex.Model.Public.Common;
 using Lansanex.Model.Public.Common.Base;
 using Lansanex.Model.Public.Common.Messages;
 using Lansanex.Model.Public.KnowledgeManagement;
-using Lansanex.Model.Public.AdminData.Messages;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

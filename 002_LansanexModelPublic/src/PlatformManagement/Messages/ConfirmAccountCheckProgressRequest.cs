@@ -3,7 +3,6 @@
 using System;
 using System.Runtime.Serialization;
 using Lansanex.Model.Public.Common;
-using Lansanex.Model.Public.Common.Caching;
 
 #endregion
 

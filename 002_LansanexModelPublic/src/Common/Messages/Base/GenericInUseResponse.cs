@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Lansanex.Model.Public.Common.Base;
-using Lansanex.Model.Public.Common.MetaData;
 
 namespace Lansanex.Model.Public.Common.Messages.Base
 {

@@ -21,7 +21,7 @@ namespace Lansanex.Model.Public.Flex.Components.Specialized
 
         public List<ComponentBase> Components { get; set; }
 
-        public List<Asset> AssetLinks { get; set; }
+        public List<AssetManagement.Asset> AssetLinks { get; set; }
 
         /// <summary>
         /// Components and asset links start empty, never null.
@@ -29,7 +29,7 @@ namespace Lansanex.Model.Public.Flex.Components.Specialized
         public AssetCard()
         {
             Components = new List<ComponentBase>();
-            AssetLinks = new List<Asset>();
+            AssetLinks = new List<AssetManagement.Asset>();
         }
     }
 }

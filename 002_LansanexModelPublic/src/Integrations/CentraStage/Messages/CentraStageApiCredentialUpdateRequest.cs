@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Security.Cryptography;
-using Lansanex.Model.Public.AdminData;
 using Lansanex.Model.Public.Common;
 using Lansanex.Model.Public.Common.Base;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Lansanex.Model.Public.Common;
 using Lansanex.Model.Public.Common.Base;
-using Lansanex.Model.Public.Messages;
 using System.ComponentModel.DataAnnotations;
 
 namespace Lansanex.Model.Public.Integrations.Tfs.Messages
