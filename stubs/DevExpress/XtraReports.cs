@@ -37,17 +37,17 @@ namespace DevExpress.XtraReports.UI
     using DevExpress.XtraReports.UserDesigner;
     public class XRControlScripts { public string OnBeforePrint { get; set; } }
     public class TextFormatEventArgs : EventArgs { public object Value { get { return null; } } public string Text { get; set; } }
-    public class XRControl : Component
+    public partial class XRControl : Component
     {
         public virtual string Text { get; set; }
         public string Name { get; set; }
         public XtraReport Report { get { return null; } }
         public XRControlScripts Scripts { get { return null; } }
     }
-    public class XRLabel : XRControl { protected virtual void OnSummaryCalculated(TextFormatEventArgs e) { } }
-    public class XRSubreport : XRControl { public XtraReport ReportSource { get; set; } }
+    public partial class XRLabel : XRControl { protected virtual void OnSummaryCalculated(TextFormatEventArgs e) { } }
+    public partial class XRSubreport : XRControl { public XtraReport ReportSource { get; set; } }
     public delegate void FilterControlPropertiesEventHandler(object sender, FilterControlPropertiesEventArgs e);
-    public class XtraReport : Component
+    public partial class XtraReport : Component
     {
         public object DataSource { get; set; }
         public object DataAdapter { get; set; }
