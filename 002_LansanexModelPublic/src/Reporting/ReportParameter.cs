@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using System.Text.RegularExpressions;
 using Lansanex.Model.Public.Common;
 
 namespace Lansanex.Model.Public.Reporting
@@ -21,5 +22,14 @@ namespace Lansanex.Model.Public.Reporting
 
 		[DataMember]
 		public Guid Guid { get; set; }
+
+		/// <summary>
+		/// The token that stands for the parameter in SQL: "@" and the name's letters only, the
+		/// same letters the layout's parameter is matched by.
+		/// </summary>
+		public string GetSafeName()
+		{
+			return "@" + Regex.Replace(Name ?? string.Empty, "[^a-zA-Z]", string.Empty);
+		}
 	}
 }

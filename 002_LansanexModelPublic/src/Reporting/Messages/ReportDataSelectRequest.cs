@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
@@ -6,6 +7,7 @@ using Lansanex.Model.Public.Common.Base;
 namespace Lansanex.Model.Public.Reporting.Messages
 {
 	[DataContract]
+	[KnownType(typeof(DBNull))]
 	public class ReportDataSelectRequest : Request
 	{
 		[DataMember]

@@ -10,6 +10,8 @@ namespace Lansanex.Model.Public.Reporting.Messages
 	/// added to the other.
 	/// </summary>
 	[DataContract]
+	[KnownType(typeof(WizardReportDefinitionInsertRequest))]
+	[KnownType(typeof(SqlReportDefinitionInsertRequest))]
 	public abstract class ReportDefinitionInsertRequest : Request
 	{
 		[DataMember]
