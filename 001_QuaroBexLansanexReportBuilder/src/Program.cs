@@ -35,6 +35,18 @@ namespace QuaroBex.LansanexReportBuilder
             // only after it.
             Application.SetCompatibleTextRenderingDefault(false);
 
+            // Layouts saved against another version of the report controls still bind.
+            AppDomain.CurrentDomain.AssemblyResolve += Lansanex.ReportControls.ReportUtility.CurrentDomainAssemblyResolve;
+
+            // Every service call needs the login's Initialise; Cancel ends the program.
+            using (var login = new frmLogin())
+            {
+                if (login.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+            }
+
             FrmReportBuilder = new frmReportBuilder();
 
             Application.Run(FrmReportBuilder);

@@ -66,17 +66,17 @@ namespace QuaroBex.LansanexReportBuilder
             btnAdvanced.Visible = false;
 
             // set proxy Mode Combo
-            cmbProxyMode.Items.Add(ProxyOperationMode.SystemDefault);
-            cmbProxyMode.Items.Add(ProxyOperationMode.NoProxy);
-            cmbProxyMode.Items.Add(ProxyOperationMode.CustomProxy);
+            cmbProxyMode.Items.Add(ProxyOperationMode.UseSystemDefault);
+            cmbProxyMode.Items.Add(ProxyOperationMode.None);
+            cmbProxyMode.Items.Add(ProxyOperationMode.UseSpecified);
             // Adding items selects nothing, so neither handler runs until the user picks an entry
             // and all proxy fields start enabled.
             cmbProxyMode.SelectedIndexChanged += cmbProxyModeOnSelectedIndexChanged;
 
             // set proxy Auth Combo
-            cmbProxyAuthType.Items.Add(ProxyAuthenticationMode.NoProxyAuthentication);
-            cmbProxyAuthType.Items.Add(ProxyAuthenticationMode.SystemDefault);
-            cmbProxyAuthType.Items.Add(ProxyAuthenticationMode.UserPass);
+            cmbProxyAuthType.Items.Add(ProxyAuthenticationMode.None);
+            cmbProxyAuthType.Items.Add(ProxyAuthenticationMode.LoggedOnUser);
+            cmbProxyAuthType.Items.Add(ProxyAuthenticationMode.UsernameAndPassword);
             cmbProxyAuthType.SelectedIndexChanged += cmbProxyAuthType_SelectedIndexChanged;
 
             // Load Last Details
@@ -106,7 +106,7 @@ namespace QuaroBex.LansanexReportBuilder
             var Mode = (ProxyOperationMode)cmbProxyMode.SelectedItem;
             // System default and no proxy both disable every custom field, including the
             // credentials.
-            if (Mode == ProxyOperationMode.NoProxy || Mode == ProxyOperationMode.SystemDefault)
+            if (Mode == ProxyOperationMode.None || Mode == ProxyOperationMode.UseSystemDefault)
             {
                 txtProxyURL.Enabled = false;
                 txtProxyPort.Enabled = false;
@@ -114,7 +114,7 @@ namespace QuaroBex.LansanexReportBuilder
                 txtProxyUserName.Enabled = false;
                 txtProxyPassword.Enabled = false;
             }
-            else if (Mode == ProxyOperationMode.CustomProxy)
+            else if (Mode == ProxyOperationMode.UseSpecified)
             {
                 txtProxyURL.Enabled = true;
                 txtProxyPort.Enabled = true;
@@ -128,7 +128,7 @@ namespace QuaroBex.LansanexReportBuilder
         {
             // Only UserPass enables the proxy credentials; picking a custom proxy mode enables
             // them as well regardless of the auth type.
-            if ((ProxyAuthenticationMode)cmbProxyAuthType.SelectedItem == ProxyAuthenticationMode.UserPass)
+            if ((ProxyAuthenticationMode)cmbProxyAuthType.SelectedItem == ProxyAuthenticationMode.UsernameAndPassword)
             {
                 txtProxyUserName.Enabled = txtProxyPassword.Enabled = true;
             }

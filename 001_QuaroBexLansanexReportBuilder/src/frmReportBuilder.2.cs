@@ -355,7 +355,7 @@ namespace QuaroBex.LansanexReportBuilder
                     // parameters are synced from Report. Orphans are pruned last, so parameters
                     // deleted in the dialog disappear from the designer as well.
                     var designType = (Report is WizardReportDefinition) ? frmWizardOrSql.DesignTypeValues.Wizard :
-                        frmWizardOrSql.DesignTypeValues.SQL;
+                        frmWizardOrSql.DesignTypeValues.Sql;
                     RefreshReport(designType);
                     UpdateDevExpressParams(xrDesignPanel1.Report, Report, DesignTimeParameters);
                     RemoveOrphanedDevExpressParams();

@@ -477,7 +477,7 @@ namespace QuaroBex.LansanexReportBuilder {
                 }
                 switch (pfc.DataType)
                 {
-                    case ReportDataType.Date:
+                    case ReportDataType.DateTime:
                         {
                             if (isNull)
                             {
@@ -498,7 +498,7 @@ namespace QuaroBex.LansanexReportBuilder {
                             }
                         }
                         break;
-                    case ReportDataType.Number:
+                    case ReportDataType.Decimal:
                         {
                             if (param.Value != null && param.Value != (object)String.Empty)
                             {
@@ -516,7 +516,7 @@ namespace QuaroBex.LansanexReportBuilder {
                             param.ParameterType = ParameterType.Int32;
                         }
                         break;
-                    case ReportDataType.Text:
+                    case ReportDataType.String:
                         {
                             if (param.Value != null)
                             {

@@ -376,7 +376,7 @@ namespace QuaroBex.LansanexReportBuilder.Common
 				SelectResponse<ReportJoin> resp = _rs.ReportJoinSelectByView(reportViewId);
 				if(resp.Successful)
 				{
-					return resp.Results.Where(rt => rt.Type == ReportJoinType.Sibling).ToList();
+					return resp.Results.Where(rt => rt.Type == ReportJoinType.OneToOne).ToList();
 				}
 				else
 				{
@@ -396,7 +396,7 @@ namespace QuaroBex.LansanexReportBuilder.Common
 				SelectResponse<ReportJoin> resp = _rs.ReportJoinSelectByView(reportViewId);
 				if(resp.Successful)
 				{
-					return resp.Results.Where(rt => rt.Type == ReportJoinType.Child).ToList();
+					return resp.Results.Where(rt => rt.Type == ReportJoinType.OneToMany).ToList();
 				}
 				else
 				{
@@ -526,7 +526,7 @@ namespace QuaroBex.LansanexReportBuilder.Common
 		private static void HandleServiceError(Response response)
 		{
 			StringBuilder sb = new StringBuilder();
-			if(response.ErrorMessages.Any(s => s.Type == ErrorType.Unexpected))
+			if(response.ErrorMessages.Any(s => s.Type == ErrorType.Unknown))
 			{
 				sb.Append(LocalizedText.UnexpectedErrorMessageFull);
 			}

@@ -12,5 +12,27 @@ namespace QuaroBex.LansanexReportBuilder.Properties {
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string Username {
+            get {
+                return ((string)(this["Username"]));
+            }
+            set {
+                this["Username"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ServiceLocation {
+            get {
+                return ((string)(this["ServiceLocation"]));
+            }
+            set {
+                this["ServiceLocation"] = value;
+            }
+        }
     }
 }

@@ -82,9 +82,9 @@ namespace QuaroBex.LansanexReportBuilder.Validation
             {
                 // Proxy fields are checked only for a custom proxy, and credentials only when it
                 // authenticates with them.
-                if (proxySettings.ProxyOperationMode == ProxyOperationMode.CustomProxy)
+                if (proxySettings.ProxyOperationMode == ProxyOperationMode.UseSpecified)
                 {
-                    if (proxySettings.ProxyAuthMode == ProxyAuthenticationMode.Credentials)
+                    if (proxySettings.ProxyAuthMode == ProxyAuthenticationMode.UsernameAndPassword)
                     {
                         if (string.IsNullOrEmpty(proxySettings.Password))
                         {
