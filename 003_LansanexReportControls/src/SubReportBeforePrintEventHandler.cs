@@ -63,13 +63,13 @@ namespace Lansanex.ReportControls
                     {
                         paramValue = paramInfo.FixedValue;
                     }
-                    else if (paramInfo.Type == SubReportParameterType.Report)
+                    else if (paramInfo.Type == SubReportParameterType.FieldValue)
                     {
                         // Read from the row the enclosing report is printing at this moment, which
                         // is why this runs in BeforePrint.
                         paramValue = currentReport.GetCurrentColumnValue(paramInfo.FieldName);
                     }
-                    else if (paramInfo.Type == SubReportParameterType.Parent)
+                    else if (paramInfo.Type == SubReportParameterType.ParameterPassThrough)
                     {
                         foreach (var parentParam in parentReportParameters)
                         {
