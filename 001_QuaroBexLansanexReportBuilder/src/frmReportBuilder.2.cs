@@ -318,6 +318,8 @@ namespace QuaroBex.LansanexReportBuilder
             BarEditItem item = (BarEditItem)sender;
             bool val = (bool)item.EditValue;
             allDataRadioButton.EditValue = !val;
+            // The designer's data is restricted only while sample data is chosen.
+            UpdateFieldList(false);
         }
 
         private void btnAbout_ItemClick(object sender, ItemClickEventArgs e)

@@ -23,6 +23,30 @@ namespace QuaroBex.LansanexReportBuilder {
 
     public partial class frmReportBuilder : DevExpress.XtraBars.Ribbon.RibbonForm {
 
+        private static readonly TraceSource ReportBuilderSource = new TraceSource("ReportBuilder");
+
+        /// <summary>
+        /// The path of the open .vcr file; null for a new report or one opened from the server.
+        /// </summary>
+        private string _openFilePath;
+
+        /// <summary>
+        /// The script each sub-report runs before it prints: it forwards to ReportBeforePrint.
+        /// </summary>
+        private string _subBeforePrint;
+
+        public ReportDefinition Report { get; set; }
+
+        public Dictionary<ReportParameter, object> DesignTimeParameters { get; set; }
+
+        public frmReportBuilder() {
+            InitializeComponent();
+            DesignTimeParameters = new Dictionary<ReportParameter, object>();
+            _subBeforePrint = typeof(ReportBeforePrint).FullName + ".SubBeforePrint";
+            // Closing the window asks about unsaved changes first.
+            this.xrDesignPanel1.AddCommandHandler(new CloseCommandHandler(CheckForChanges));
+        }
+
         #region Event Handlers
 
         internal void NewReport(ReportDefinition report = null)
@@ -131,8 +155,9 @@ namespace QuaroBex.LansanexReportBuilder {
             string filePath, fileName;
             // Load returns null when nothing is opened, and the current designer is then left
             // untouched.
-            Report = Serializer.Load(out filePath, out fileName);
-            if (Report != null) {
+            var report = Serializer.Load(out filePath, out fileName);
+            if (report != null) {
+                Report = report;
                 using (var memStream = new MemoryStream(Encoding.ASCII.GetBytes(Report.SerializedReportDefinition))) {
                     this.xrDesignPanel1.OpenReport(memStream);
                     memStream.Close();
@@ -164,8 +189,9 @@ namespace QuaroBex.LansanexReportBuilder {
                 int reportId = frmLoad.ReportID;
                 Cursor.Current = Cursors.WaitCursor;
                 // A null result shows the generic error and keeps the current report.
-                Report = ReportServiceWrapper.ReportSelectById(reportId);
-                if (Report != null) {
+                var report = ReportServiceWrapper.ReportSelectById(reportId);
+                if (report != null) {
+                    Report = report;
                     using (var memStream = new MemoryStream(Encoding.ASCII.GetBytes(Report.SerializedReportDefinition))) {
                         this.xrDesignPanel1.OpenReport(memStream);
                         memStream.Close();
@@ -189,7 +215,19 @@ namespace QuaroBex.LansanexReportBuilder {
             }
         }
 
+        private void btnVSaveReport_ItemClick(object sender, ItemClickEventArgs e) {
+            SaveReport(_openFilePath);
+        }
+
         private void btnVSaveReportAs_ItemClick(object sender, ItemClickEventArgs e) {
+            SaveReport(null);
+        }
+
+        /// <summary>
+        /// Writes the report to path, or to a file the user picks when path is null. True when
+        /// it was written.
+        /// </summary>
+        private bool SaveReport(string path) {
             RemoveEventScripts();
             // The sample DataSet and adapter are detached before SaveLayout so the stored layout
             // carries no data. Event scripts are removed for the same reason and re-attached after
@@ -208,7 +246,8 @@ namespace QuaroBex.LansanexReportBuilder {
             }
             Report.SerializedReportDefinition = rdText;
             string filePath, fileName;
-            if (Serializer.Save(Report, out filePath, out fileName)) {
+            bool saved = path == null ? Serializer.Save(Report, out filePath, out fileName) : Serializer.Save(Report, path, out filePath, out fileName);
+            if (saved) {
                 this.Text = fileName + " - " + LocalizedText.REPORTBUILDER_APP_NAME;
                 _openFilePath = filePath;
                 this.xrDesignPanel1.ReportState = ReportState.Saved;
@@ -217,6 +256,7 @@ namespace QuaroBex.LansanexReportBuilder {
             // captured.
             AddEventScripts();
             UpdateDevExpressParams(this.xrDesignPanel1.Report, Report, DesignTimeParameters);
+            return saved;
         }
 
         private void btnVPublish_ItemClick(object sender, ItemClickEventArgs e) {
@@ -381,7 +421,7 @@ namespace QuaroBex.LansanexReportBuilder {
 
             // Field list and preview data come from this DataSet. The table is renamed so bound
             // field paths stay stable across refreshes.
-            var ds = ReportServiceWrapper.FillDataSet(Report, newDlgParams, true);
+            var ds = ReportServiceWrapper.FillDataSet(Report, newDlgParams, (bool)sampleDataRadioButton.EditValue);
             if (ds != null) {
                 ds.DataSetName = "Report Data Set";
                 if (ds.Tables.Count > 0) {
@@ -392,7 +432,7 @@ namespace QuaroBex.LansanexReportBuilder {
                 if (host != null)
                 {
                     FieldListDockPanel fieldListDockPanel = this.xrDesignDockManager1[DesignDockPanelType.FieldList] as FieldListDockPanel;
-                    if (fieldListDockPanel1 != null)
+                    if (fieldListDockPanel != null)
                     {
                         fieldListDockPanel.UpdateDataSource(host);
                     }
@@ -544,6 +584,96 @@ namespace QuaroBex.LansanexReportBuilder {
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// True when the current report may be replaced or closed: it is unchanged, or the user
+        /// saves it (Yes) or discards it (No). Cancel keeps it.
+        /// </summary>
+        private bool CheckForChanges()
+        {
+            if (this.xrDesignPanel1.ReportState != ReportState.Changed)
+            {
+                return true;
+            }
+            switch (DevExpress.XtraEditors.XtraMessageBox.Show(LocalizedText.CheckForChanges, LocalizedText.REPORTBUILDER_APP_NAME, MessageBoxButtons.YesNoCancel))
+            {
+                case DialogResult.Yes:
+                    return SaveReport(_openFilePath);
+                case DialogResult.No:
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
+        /// <summary>
+        /// Every sub-report prints through the _subBeforePrint script; reports loaded from a
+        /// layout have sub-reports without it.
+        /// </summary>
+        private void AddEventScripts()
+        {
+            foreach (var subReport in this.xrDesignPanel1.Report.Controls.OfType<XRLansanexSubreport>())
+            {
+                subReport.Scripts.OnBeforePrint = _subBeforePrint;
+            }
+        }
+
+        /// <summary>
+        /// Undoes AddEventScripts, so a saved layout names no script of this program.
+        /// </summary>
+        private void RemoveEventScripts()
+        {
+            foreach (var subReport in this.xrDesignPanel1.Report.Controls.OfType<XRLansanexSubreport>())
+            {
+                subReport.Scripts.OnBeforePrint = null;
+            }
+        }
+
+        /// <summary>
+        /// The SQL counterpart of CheckForRemovedDataInUse: true when no field is removed, or the
+        /// user agrees, and then the controls bound to removed fields are disposed.
+        /// </summary>
+        private bool CheckForRemovedFieldsAndDisposeControls(string[] originalFieldNames, string[] newFieldNames)
+        {
+            string[] fieldsToRemove = FindFieldsBeingRemoved(originalFieldNames, newFieldNames);
+            if (fieldsToRemove.Length == 0)
+            {
+                return true;
+            }
+
+            HashSet<XRControl> controlsToDispose = DisposeControls(fieldsToRemove, null);
+
+            string message = LocalizedText.SomeFieldsRemoved + "\r\n\r\n";
+            message += LocalizedText.ControlsMayNotWorkCorrectly + "\r\n";
+            if (controlsToDispose.Count > 0)
+            {
+                message += LocalizedText.ControlsWillBeRemoved + "\r\n";
+            }
+            if (CheckSubreports(originalFieldNames, newFieldNames))
+            {
+                message += LocalizedText.SubReportsWillNotFunctionCorrectly + "\r\n";
+            }
+            message += "\r\n" + LocalizedText.DoYouWishToContinue;
+
+            if (DevExpress.XtraEditors.XtraMessageBox.Show(message, LocalizedText.REPORTBUILDER_APP_NAME, MessageBoxButtons.YesNo) != DialogResult.Yes)
+            {
+                return false;
+            }
+            foreach (XRControl control in controlsToDispose)
+            {
+                control.Dispose();
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Collects, without disposing, the layout's controls bound to a removed field; bindings
+        /// read "Field" or "Report Data.Field".
+        /// </summary>
+        private HashSet<XRControl> DisposeControls(string[] fieldsToRemove, WizardReportDefinition newWizardReport)
+        {
+            return new HashSet<XRControl>(this.xrDesignPanel1.Report.Controls.Where(c => c.DataBinding != null && fieldsToRemove.Contains(c.DataBinding.Replace("Report Data.", ""))));
         }
 
         #endregion
