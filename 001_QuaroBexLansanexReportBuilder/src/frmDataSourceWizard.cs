@@ -188,11 +188,20 @@ namespace QuaroBex.LansanexReportBuilder
                             LocalizedText.REPORTBUILDER_APP_NAME, MessageBoxButtons.OK);
                         e.Cancel = true;
                     }
-                    // A new sort page is built from the columns that are checked when the wizard
-                    // leaves the filter page. Its fields therefore match the current column
-                    // choice, and GetReport on the first pass depends on it existing.
-                    _sortPage = new ucOrderByPage(GetReportFields());
-                    wpSortOrder.Controls.Add(_sortPage);
+                    else
+                    {
+                        // A new sort page, replacing the last one, is built from the columns that
+                        // are checked when the wizard leaves the filter page. Its fields therefore
+                        // match the current column choice, and GetReport on the first pass
+                        // depends on it existing.
+                        if (_sortPage != null)
+                        {
+                            wpSortOrder.Controls.Remove(_sortPage);
+                            _sortPage.Dispose();
+                        }
+                        _sortPage = new ucOrderByPage(GetReportFields());
+                        wpSortOrder.Controls.Add(_sortPage);
+                    }
                 }
                 else if (e.PrevPage.Name == "wpSortOrder")      // Goes when moving between Sort Order and Finish
                 {

@@ -372,7 +372,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
             switch (fieldType)
             {
                 //int
-                case ReportDataType.Int:
+                case ReportDataType.Integer:
                     int i;
                     success = int.TryParse(valueToCheck, out i);
                     if (!success)

@@ -163,7 +163,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
         public Query GetFilter()
         {
             Query baseQuery = new Query();
-            baseQuery.Mode = QueryMode.AND;
+            baseQuery.Mode = QueryMode.MatchAll;
             foreach (var filter in _filters.Where(x => x.IsValid()))
             {
                 baseQuery.Items.Add(filter.GetFilterCondition());
@@ -205,8 +205,12 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
 
         public void ClearFilterConditions()
         {
+            foreach (var filter in _filters)
+            {
+                pnlFilterCondition.Controls.Remove(filter);
+            }
             _filters.Clear();
-            pnlFilterCondition.Controls.Clear();
+            btnFilterConditionAdd.Top = 10;
         }
 
         private void ucFilterGroup_Load(object sender, EventArgs e)

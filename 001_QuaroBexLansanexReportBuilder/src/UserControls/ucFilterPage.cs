@@ -78,17 +78,17 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
         public Query GetFilter()
         {
             var rtnValue = new Query();
-            rtnValue.Mode = QueryMode.And;
+            rtnValue.Mode = QueryMode.MatchAll;
             var tempQuery = this.fgMatchAll.GetFilter();
-            tempQuery.Mode = QueryMode.And;
+            tempQuery.Mode = QueryMode.MatchAll;
             rtnValue.Items.Add(tempQuery);
 
             tempQuery = this.fgMatchAny.GetFilter();
-            tempQuery.Mode = QueryMode.Or;
+            tempQuery.Mode = QueryMode.MatchAny;
             rtnValue.Items.Add(tempQuery);
 
             tempQuery = this.fgMatchNone.GetFilter();
-            tempQuery.Mode = QueryMode.Not;
+            tempQuery.Mode = QueryMode.MatchNone;
             rtnValue.Items.Add(tempQuery);
 
             return rtnValue;
@@ -106,9 +106,9 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
                 return;
             }
 
-            if (filter.Items.Count(f => (f.Mode == QueryMode.And && f is Query )) != 1
-                || filter.Items.Count(f => (f.Mode == QueryMode.Or && f is Query)) != 1
-                || filter.Items.Count(f => (f.Mode == QueryMode.Not && f is Query)) != 1)
+            if (filter.Items.Count(f => (f.Mode == QueryMode.MatchAll && f is Query )) != 1
+                || filter.Items.Count(f => (f.Mode == QueryMode.MatchAny && f is Query)) != 1
+                || filter.Items.Count(f => (f.Mode == QueryMode.MatchNone && f is Query)) != 1)
             {
                 XtraMessageBox.Show(LocalizedText.FilterCannotBeEdited, LocalizedText.REPORTBUILDER_APP_NAME, MessageBoxButtons.OK);
                 return;
@@ -116,13 +116,13 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
 
             // First cannot throw here, because the checks above found exactly one item for each
             // mode.
-            var tempAll = filter.Items.First(f => f.Mode == QueryMode.And);
+            var tempAll = filter.Items.First(f => f.Mode == QueryMode.MatchAll);
             this.fgMatchAll.SetFilter(tempAll as Query);
 
-            var tempAny = filter.Items.First(f => f.Mode == QueryMode.Or);
+            var tempAny = filter.Items.First(f => f.Mode == QueryMode.MatchAny);
             this.fgMatchAny.SetFilter(tempAny as Query);
 
-            var tempNone = filter.Items.First(f => f.Mode == QueryMode.Not);
+            var tempNone = filter.Items.First(f => f.Mode == QueryMode.MatchNone);
             this.fgMatchNone.SetFilter(tempNone as Query);
         }
     }

@@ -83,7 +83,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
                 }
                 if (names.Contains(sc.FieldName))
                 {
-                    XtraMessageBox.Show(string.Format(LocalizedText.OrderByFieldSpecifiedMoreThanOnce, sc.FieldName), LocalizedText.REPORTBUILDER_APP_NAME, MessageBoxButtons.OK);
+                    XtraMessageBox.Show(string.Format(LocalizedText.OrderByFieldSpecifiedMoreThanOnce, sc.FieldName?.Name), LocalizedText.REPORTBUILDER_APP_NAME, MessageBoxButtons.OK);
                     retValue = false;
                 }
                 else
@@ -126,8 +126,12 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
 
         public void ClearOrderBys()
         {
+            foreach (var sc in _sortOrders)
+            {
+                this.pnlSortOrder.Controls.Remove(sc);
+            }
             _sortOrders.Clear();
-            this.pnlSortOrder.Controls.Clear();
+            this.btnSortOrderAdd.Top = 10;
         }
     }
 }

@@ -69,9 +69,8 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
                     case ReportDataType.String:
                         txtInputParam.Visible = true;
                         break;
-                    case ReportDataType.Date: break;
                     // The date picker supplies the date part and the text box the hh:mm part.
-                    case ReportDataType.Time:
+                    case ReportDataType.DateTime:
                         dtpDateValue.Visible = true;
                         txtTimeInput.Visible = true;
                         break;
@@ -124,11 +123,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
                         else message = null;
                     }
                     break;
-                case ReportDataType.Date:
-                    message = null;
-                    vReturn = true;
-                    break;
-                case ReportDataType.Time:
+                case ReportDataType.DateTime:
                     // The grey placeholder counts as empty.
                     if (txtTimeInput.Text.Trim() == "hh:mm" || String.IsNullOrEmpty(txtTimeInput.Text.Trim())) // default value in input textbox
                     {
@@ -191,8 +186,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
                     case ReportDataType.String:
                         retValue = string.IsNullOrEmpty(txtInputParam.Text) ? null : txtInputParam.Text;
                         break;
-                    case ReportDataType.Date: break;
-                    case ReportDataType.Time:
+                    case ReportDataType.DateTime:
                         TimeSpan t = new TimeSpan(0, 0, 0);
                         // On a failed parse, including the placeholder, TryParse sets t to zero,
                         // so the value is the picked date at midnight. A time of "9:30" gives

@@ -41,7 +41,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
             // Only parent parameters of the same data type are offered.
             var filteredReportParams = parentParams.Where(x => x.DataType == subReportParam.DataType);
             ddlParamList.DisplayMember = "Name";
-            ddlParamList.ValueMember = "ID";
+            ddlParamList.ValueMember = "Id";
             foreach (var rp in filteredReportParams)
             {
                 // Items are the parameter objects themselves, so the cast in GetSubReportParameter
@@ -68,13 +68,13 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
                     subReportParameter.FixedValue = txtFixedValue.Text;
                     break;
                 case 1:
-                    subReportParameter.Type = SubReportParameterType.ViewField;
+                    subReportParameter.Type = SubReportParameterType.FieldValue;
                     // Null when no field is chosen, which is the only possible result when the
                     // parent is not a wizard report and the list is empty.
                     subReportParameter.FieldName = (string) ddlFieldList.SelectedItem;
                     break;
                 case 2:
-                    subReportParameter.Type = SubReportParameterType.Parameter;
+                    subReportParameter.Type = SubReportParameterType.ParameterPassThrough;
                     var selectedRp = (ReportParameter) ddlParamList.SelectedItem;
                     subReportParameter.ParentParameterGuid = selectedRp.Guid;
                     break;
