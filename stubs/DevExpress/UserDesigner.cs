@@ -66,7 +66,7 @@ namespace DevExpress.XtraReports.UserDesigner
         {
             Controls.Add(tree);
             tree.ItemDrag += (s, e) => { var field = ((TreeNode)e.Item).Tag as string; if (field != null) tree.DoDragDrop(field, DragDropEffects.Copy); };
-            tree.NodeMouseDoubleClick += (s, e) => { var field = e.Node.Tag as string; if (field != null && host != null) ReportView.AddField(host, field, new Point(10, 10)); };
+            tree.NodeMouseDoubleClick += (s, e) => { var field = e.Node.Tag as string; if (field != null && host != null) ReportView.AddField(host, field, ReportSurface.PanelOf(host).FreePoint); };
         }
 
         public void UpdateDataSource(IDesignerHost host)
@@ -114,7 +114,9 @@ namespace DevExpress.XtraReports.UserDesigner
         IDesignerHost host;
         Form form;
         /// <summary>Where the next control the user adds is put.</summary>
-        internal Point DropPoint = new Point(10, 10);
+        internal Point DropPoint;
+        /// <summary>Below the report's controls.</summary>
+        internal Point FreePoint { get { return new Point(10, Report.Controls.Select(c => c.Bounds.Bottom).DefaultIfEmpty().Max() + 10); } }
 
         public XRDesignPanel()
         {
@@ -124,7 +126,7 @@ namespace DevExpress.XtraReports.UserDesigner
             tabs.SelectedIndexChanged += (s, e) => { if (tabs.SelectedTab == previewTab && Report != null) preview.ShowReport(Report); };
             side.Controls.Add(grid);
             toolbox.ItemDrag += (s, e) => toolbox.DoDragDrop(((ListViewItem)e.Item).Tag, DragDropEffects.Copy);
-            toolbox.ItemActivate += (s, e) => { if (host != null && toolbox.SelectedItems.Count > 0) AddFromToolbox((ToolboxItem)toolbox.SelectedItems[0].Tag, new Point(10, 10)); };
+            toolbox.ItemActivate += (s, e) => { if (host != null && toolbox.SelectedItems.Count > 0) AddFromToolbox((ToolboxItem)toolbox.SelectedItems[0].Tag, FreePoint); };
             Controls.Add(tabs);
             Controls.Add(side);
             Controls.Add(toolbox);
@@ -179,7 +181,7 @@ namespace DevExpress.XtraReports.UserDesigner
             var changes = (IComponentChangeService)host.GetService(typeof(IComponentChangeService));
             changes.ComponentAdded += OnComponentAdded;
             changes.ComponentRemoved += OnComponentRemoved;
-            changes.ComponentChanged += (s, e) => { ReportState = ReportState.Changed; ((Control)surface.View).Invalidate(); };
+            changes.ComponentChanged += (s, e) => { ReportState = ReportState.Changed; ((Control)surface.View).Invalidate(); grid.Refresh(); };
             var selection = (ISelectionService)host.GetService(typeof(ISelectionService));
             selection.SelectionChanged += (s, e) => ShowProperties(selection.PrimarySelection ?? host.RootComponent);
             var view = (Control)surface.View;
@@ -197,6 +199,7 @@ namespace DevExpress.XtraReports.UserDesigner
             var control = e.Component as XRControl;
             if (control == null) return;
             if (string.IsNullOrEmpty(control.Name)) control.Name = control.Site.Name;
+            if (string.IsNullOrEmpty(control.Text)) control.Text = control.Name;
             control.Bounds = new Rectangle(DropPoint, control.Bounds.Size.IsEmpty ? new Size(100, 25) : control.Bounds.Size);
             Report.Controls.Add(control);
             ReportState = ReportState.Changed;
@@ -340,14 +343,18 @@ namespace DevExpress.XtraReports.UserDesigner
         public override object GetPropertyOwner(PropertyDescriptor pd) { return component; }
     }
 
+    /// <summary>The surface (a service of its own host) knows its panel; the panel is no service, since disposing the surface disposes those.</summary>
     sealed class ReportSurface : DesignSurface
     {
+        internal readonly XRDesignPanel Panel;
         public ReportSurface(XRDesignPanel panel, IToolboxService toolbox)
         {
+            Panel = panel;
             ServiceContainer.AddService(typeof(IToolboxService), toolbox);
             ServiceContainer.AddService(typeof(INameCreationService), new NameService());
-            ServiceContainer.AddService(typeof(XRDesignPanel), panel);
         }
+
+        internal static XRDesignPanel PanelOf(IDesignerHost host) { return ((ReportSurface)host.GetService(typeof(DesignSurface))).Panel; }
     }
 
     /// <summary>Sites an existing report and its controls.</summary>
@@ -469,8 +476,8 @@ namespace DevExpress.XtraReports.UserDesigner
 
         internal static void AddField(IDesignerHost host, string field, Point location)
         {
-            var label = new XRLabel { DataBinding = field, Text = "[" + field + "]" };
-            ((XRDesignPanel)host.GetService(typeof(XRDesignPanel))).DropPoint = location;
+            var label = new XRLabel { DataBinding = field, Text = "[" + field.Substring(field.LastIndexOf('.') + 1) + "]" };
+            ReportSurface.PanelOf(host).DropPoint = location;
             host.Container.Add(label);
         }
 
@@ -517,7 +524,7 @@ namespace DevExpress.XtraReports.UserDesigner
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete) ((XRDesignPanel)host.GetService(typeof(XRDesignPanel))).DeleteSelection();
+            if (e.KeyCode == Keys.Delete) ReportSurface.PanelOf(host).DeleteSelection();
         }
 
         protected override void OnDragOver(DragEventArgs e)
@@ -529,7 +536,7 @@ namespace DevExpress.XtraReports.UserDesigner
         {
             var location = OnPage(PointToClient(new Point(e.X, e.Y)));
             var item = e.Data.GetData(typeof(ToolboxItem)) as ToolboxItem;
-            if (item != null) ((XRDesignPanel)host.GetService(typeof(XRDesignPanel))).AddFromToolbox(item, location);
+            if (item != null) ReportSurface.PanelOf(host).AddFromToolbox(item, location);
             else if (e.Data.GetDataPresent(typeof(string))) AddField(host, (string)e.Data.GetData(typeof(string)), location);
         }
     }
