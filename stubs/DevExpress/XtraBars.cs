@@ -125,7 +125,6 @@ namespace DevExpress.XtraBars.Ribbon
         private readonly FlowLayoutPanel row = new FlowLayoutPanel { Dock = DockStyle.Fill };
 
         public RibbonPage() { Controls.Add(row); }
-        public RibbonPage(string text) : this() { Text = text; }
 
         public List<BarItem> ItemLinks { get; } = new List<BarItem>();
 
@@ -156,7 +155,8 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonQuickAccessToolbar { public bool ShowCustomizeItem { get; set; } }
 
     // The ribbon: a strip docked at the top of its form with the application icon and, once it
-    // has pages, a tab per page; SelectedPage is the tab in view.
+    // has pages, a tab per page; SelectedPage is the tab in view. Items go on a page with
+    // Pages.Add(page) and page.ItemLinks.Add(item); a height of about 70 shows a row of buttons.
     public class RibbonControl : Control, ISupportInitialize
     {
         private readonly PictureBox icon = new PictureBox { Dock = DockStyle.Left, Width = 48, SizeMode = PictureBoxSizeMode.Zoom };
