@@ -227,7 +227,7 @@ namespace QuaroBex.LansanexReportBuilder {
         /// Writes the report to path, or to a file the user picks when path is null. True when
         /// it was written.
         /// </summary>
-        private bool SaveReport(string path) {
+        internal bool SaveReport(string path) {
             RemoveEventScripts();
             // The sample DataSet and adapter are detached before SaveLayout so the stored layout
             // carries no data. Event scripts are removed for the same reason and re-attached after
@@ -634,7 +634,7 @@ namespace QuaroBex.LansanexReportBuilder {
         /// The SQL counterpart of CheckForRemovedDataInUse: true when no field is removed, or the
         /// user agrees, and then the controls bound to removed fields are disposed.
         /// </summary>
-        private bool CheckForRemovedFieldsAndDisposeControls(string[] originalFieldNames, string[] newFieldNames)
+        internal bool CheckForRemovedFieldsAndDisposeControls(string[] originalFieldNames, string[] newFieldNames)
         {
             string[] fieldsToRemove = FindFieldsBeingRemoved(originalFieldNames, newFieldNames);
             if (fieldsToRemove.Length == 0)

@@ -1,3 +1,3 @@
 using System.Runtime.CompilerServices;
 
-[assembly: InternalsVisibleTo("QuaroBex.LansanexReportBuilder.Tests")]
+[assembly: InternalsVisibleTo("ReportBuilder.Tests")]
