@@ -35,6 +35,11 @@ namespace QuaroBex.LansanexReportBuilder
             // only after it.
             Application.SetCompatibleTextRenderingDefault(false);
 
+            // Under Mono a service call on the UI thread, once a modal dialog has closed, waits on
+            // the installed WindowsFormsSynchronizationContext until it times out; nothing here
+            // posts to it.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+
             // Layouts saved against another version of the report controls still bind.
             AppDomain.CurrentDomain.AssemblyResolve += Lansanex.ReportControls.ReportUtility.CurrentDomainAssemblyResolve;
 
