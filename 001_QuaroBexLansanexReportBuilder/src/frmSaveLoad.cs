@@ -95,9 +95,9 @@ namespace QuaroBex.LansanexReportBuilder
                 {
                     AddNode(new TreeNode(report.Title) { Tag = report, ToolTipText = report.Description }, report.CategoryId);
                 }
-                tvReports.ExpandAll();
             }
-            else if (selectedCategoryId.HasValue && _categoryNodes.ContainsKey(selectedCategoryId.Value))
+            tvReports.ExpandAll();
+            if (selectedCategoryId.HasValue && _categoryNodes.ContainsKey(selectedCategoryId.Value))
             {
                 tvReports.SelectedNode = _categoryNodes[selectedCategoryId.Value];
             }

@@ -83,6 +83,7 @@ namespace QuaroBex.LansanexReportBuilder
             txtSql.ScrollBars = ScrollBars.Vertical;
             txtSql.Size = new Size(868, 479);
             txtSql.TabIndex = 1;
+            txtSql.TabStop = false;
             // 
             // btnClose
             // 

@@ -91,6 +91,7 @@ namespace QuaroBex.LansanexReportBuilder
             txtHelp.ScrollBars = ScrollBars.Vertical;
             txtHelp.Size = new Size(400, 380);
             txtHelp.TabIndex = 1;
+            txtHelp.TabStop = false;
             // 
             // btnClose
             // 
