@@ -1,0 +1,351 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Design;
+using System.Data;
+using System.Drawing.Design;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
+using DevExpress.XtraReports.UserDesigner;
+using DevExpress.XtraWizard;
+using Lansanex.Model.Public.Common;
+using Lansanex.Model.Public.Reporting;
+using Lansanex.ReportControls;
+using QuaroBex.LansanexReportBuilder;
+using QuaroBex.LansanexReportBuilder.Common;
+using QuaroBex.LansanexReportBuilder.UserControls;
+using Xunit;
+
+namespace ReportBuilder.Tests
+{
+    /// <summary>
+    /// The jobs of the main window's ribbon through the program's own dialogs, against the service
+    /// stand-in; each dialog is answered as a user would.
+    /// </summary>
+    public class DialogTests : IDisposable
+    {
+        private readonly ReportServer _server = new ReportServer();
+        private readonly frmReportBuilder _builder;
+        private Exception _failure;
+
+        public DialogTests()
+        {
+            // As Program.Main: a service call after a modal dialog closed would wait on it.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            ReportServiceWrapper.Initialise(ReportServer.SqlUser, ReportServer.SqlPassword, _server.RootUrl, null);
+            Program.FrmReportBuilder = _builder = new frmReportBuilder();
+        }
+
+        public void Dispose()
+        {
+            _builder.Dispose();
+            _server.Dispose();
+        }
+
+        private XRDesignPanel Panel { get { return _builder.Controls.OfType<XRDesignPanel>().Single(); } }
+
+        /// <summary>Answers the next dialog; a failing answer cancels it and fails the test.</summary>
+        private void Then(Action<Form> answer)
+        {
+            Answer.Next(f =>
+            {
+                try { answer(f); }
+                catch (Exception e) { _failure = _failure ?? e; f.DialogResult = DialogResult.Cancel; }
+            });
+        }
+
+        private void Ribbon(string handler)
+        {
+            typeof(frmReportBuilder).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(_builder, new object[] { null, null });
+            Assert.Null(_failure);
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return Answer.All(parent).OfType<T>().First(c => c.Name == name);
+        }
+
+        private static void Click(Control parent, string text)
+        {
+            Answer.All(parent).OfType<Button>().First(b => b.Visible && b.Text.Replace("&", "") == text).PerformClick();
+        }
+
+        private static void Choose(ComboBox combo, string text)
+        {
+            combo.SelectedItem = combo.Items.Cast<object>().First(i => combo.GetItemText(i) == text);
+        }
+
+        /// <summary>The text of a message box (Mono's message box form keeps it in a field).</summary>
+        private static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+        }
+
+        private static string Layout(string labelName)
+        {
+            var report = new XtraReport();
+            report.Controls.Add(new XRLabel { Name = labelName, Text = labelName });
+            using (var stream = new MemoryStream())
+            {
+                report.SaveLayout(stream);
+                return Encoding.ASCII.GetString(stream.ToArray());
+            }
+        }
+
+        private List<int> SampleColumn(string column)
+        {
+            return ((DataSet)Panel.Report.DataSource).Tables["Report Data"].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[column])).ToList();
+        }
+
+        /// <summary>Fills in the parameter prompt's one text value and accepts it.</summary>
+        private void ThenPromptWith(string value)
+        {
+            Then(prompt =>
+            {
+                Find<TextBox>(prompt, "txtInputParam").Text = value;
+                Click(prompt, "OK");
+            });
+        }
+
+        [Fact]
+        public void AWizardReportWithAParameterFilterAndASortOrderGivesFilteredSortedSampleData()
+        {
+            Then(chooser =>
+            {
+                Then(wizard =>
+                {
+                    var steps = Answer.All(wizard).OfType<WizardControl>().Single();
+                    Click(steps, "Next >");
+                    Answer.All(wizard).OfType<RadioButton>().First(r => r.Text == "Tickets").Checked = true;
+                    Click(steps, "Next >");                                  // siblings
+                    Click(steps, "Next >");                                  // child
+                    Click(steps, "Next >");                                  // parameters
+                    Click(Answer.All(wizard).OfType<ucSqlParamCollection>().Single(), "+");
+                    Answer.All(wizard).OfType<ucSqlParamCollection>().SelectMany(Answer.All).OfType<TextBox>().Single().Text = "Status";
+                    Click(steps, "Next >");                                  // filters
+                    var matchAll = Find<ucFilterGroup>(wizard, "fgMatchAll");
+                    Click(matchAll, "+");
+                    Choose(Find<ComboBox>(matchAll, "ddlView"), "Tickets");
+                    Choose(Find<ComboBox>(matchAll, "ddlField"), "Status");
+                    Choose(Find<ComboBox>(matchAll, "ddlParameter"), "Status");
+                    Click(steps, "Next >");                                  // sort order
+                    Click(steps, "< Back");
+                    Click(steps, "Next >");                                  // leaving the filters again
+                    var sortPage = Answer.All(wizard).OfType<ucOrderByPage>().First();
+                    Click(sortPage, "+");
+                    Choose(Find<ComboBox>(Answer.All(sortPage).OfType<ucSortOrder>().Single(), "ddlField"), "Priority");
+                    Click(steps, "Next >");
+                    ThenPromptWith("Open");
+                    Click(steps, "Finish");
+                });
+                Click(chooser, "OK");                                        // the wizard is the default
+            });
+            _builder.NewReport();
+
+            Assert.Null(_failure);
+            Assert.Equal(new[] { 103, 102 }, SampleColumn("TicketId"));
+        }
+
+        [Fact]
+        public void AnSqlReportWithAParameterGivesTheSampleDataForItsValue()
+        {
+            Then(chooser =>
+            {
+                Answer.All(chooser).OfType<RadioButton>().First(r => r.Text == "Write SQL").Checked = true;
+                Then(entry =>
+                {
+                    Find<TextBox>(entry, "txtSql").Text = "SELECT TicketId FROM Tickets WHERE Status = @Status ORDER BY TicketId";
+                    Then(parameters =>
+                    {
+                        Click(parameters, "+");
+                        Answer.All(parameters).OfType<TextBox>().Single().Text = "Status";
+                        Click(parameters, "OK");
+                    });
+                    Click(entry, "Parameters...");
+                    ThenPromptWith("Closed");
+                    Click(entry, "OK");
+                });
+                Click(chooser, "OK");
+            });
+            _builder.NewReport();
+
+            Assert.Null(_failure);
+            Assert.Equal("Status", _builder.Report.Parameters.Single().Name);
+            Assert.Equal(new[] { 101, 104 }, SampleColumn("TicketId"));
+        }
+
+        [Fact]
+        public void PublishingAgainReplacesThePublishedReportAndKeepsItsGuid()
+        {
+            _builder.Report = new SqlReportDefinition { SQL = "SELECT TicketId FROM Tickets" };
+            Panel.ExecCommand(ReportCommand.NewReport);
+
+            Then(save =>
+            {
+                Find<TextBox>(save, "txtTitle").Text = "Ticket list";
+                Click(save, "OK");
+            });
+            Ribbon("btnVPublish_ItemClick");
+            int firstId = _builder.Report.Id;
+            Guid guid = ReportServiceWrapper.ReportSelectById(firstId).Guid;
+
+            Then(save => Click(save, "OK"));                                 // the same title again
+            Ribbon("btnVPublish_ItemClick");
+
+            Assert.NotEqual(firstId, _builder.Report.Id);
+            Assert.Single(ReportServiceWrapper.ReportSelectAll(), r => r.Title == "Ticket list");
+            Assert.Equal(guid, ReportServiceWrapper.ReportSelectById(_builder.Report.Id).Guid);
+        }
+
+        private static void ChooseReport(Form load, string title)
+        {
+            var tree = Find<TreeView>(load, "tvReports");
+            Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
+            all = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
+            tree.SelectedNode = all(tree.Nodes).First(n => n.Text == title);
+            Click(load, "OK");
+        }
+
+        [Fact]
+        public void AReportOpensFromTheServer()
+        {
+            ReportServiceWrapper.ReportInsert(new SqlReportDefinition { Title = "Ticket list", SQL = "SELECT TicketId FROM Tickets", SerializedReportDefinition = Layout("heading") });
+
+            Then(load => ChooseReport(load, "Ticket list"));
+            Ribbon("btnVLoadFromWeb_ItemClick");
+
+            Assert.Equal("SELECT TicketId FROM Tickets", ((SqlReportDefinition)_builder.Report).SQL);
+            Assert.Contains(Panel.Report.Controls.Cast<XRControl>(), c => c.Name == "heading");
+        }
+
+        [Fact]
+        public void ASubReportIsAddedAndItsParameterMappedToTheParentsParameter()
+        {
+            var subParameter = new ReportParameter { Name = "Ticket", DataType = ReportDataType.Integer, Guid = Guid.NewGuid() };
+            var sub = new SqlReportDefinition { Title = "Notes of a ticket", SQL = "SELECT NoteText FROM Notes WHERE TicketId = @Ticket", SerializedReportDefinition = Layout("note") };
+            sub.Parameters.Add(subParameter);
+            ReportServiceWrapper.ReportInsert(sub);
+            var parentParameter = new ReportParameter { Name = "Ticket", DataType = ReportDataType.Integer, Guid = Guid.NewGuid() };
+            _builder.Report = new SqlReportDefinition { SQL = "SELECT TicketId FROM Tickets WHERE TicketId = @Ticket" };
+            _builder.Report.Parameters.Add(parentParameter);
+            _builder.DesignTimeParameters = new Dictionary<ReportParameter, object> { { parentParameter, "101" } };
+            Panel.ExecCommand(ReportCommand.NewReport);
+
+            Then(load =>
+            {
+                Then(map =>
+                {
+                    Find<ComboBox>(map, "ddlParameterType").SelectedIndex = 2;     // Parameter
+                    Find<ComboBox>(map, "ddlParamList").SelectedIndex = 0;
+                    Click(map, "OK");
+                });
+                ChooseReport(load, "Notes of a ticket");
+            });
+            var host = (IDesignerHost)Panel.GetService(typeof(IDesignerHost));
+            var toolbox = (IToolboxService)Panel.GetService(typeof(IToolboxService));
+            toolbox.GetToolboxItems().Cast<ToolboxItem>().Single(i => i.DisplayName == "Subreport").CreateComponents(host);
+
+            Assert.Null(_failure);
+            var mapping = _builder.Report.SubReportParameters.Single();
+            Assert.Equal(SubReportParameterType.ParameterPassThrough, mapping.Type);
+            Assert.Equal(parentParameter.Guid, mapping.ParentParameterGuid);
+            Assert.Equal(subParameter.Guid, mapping.SubReportParameterGuid);
+            Assert.Equal(ReportServiceWrapper.ReportSelectById(sub.Id).Guid, mapping.SubReportGuid);
+            Assert.Equal("Notes of a ticket", Panel.Report.Controls.Cast<XRControl>().OfType<XRLansanexSubreport>().Single().ReportName);
+        }
+
+        [Fact]
+        public void AnInvalidFilterOrSortRowIsRefusedAndTheDialogStaysOpen()
+        {
+            var fields = ReportServiceWrapper.ReportSelectColumnsForView(1);
+            var report = new WizardReportDefinition { PrimaryViewId = 1, ViewFields = fields };
+            _builder.Report = report;
+            var messages = new List<string>();
+            Action<Form> noted = box => { messages.Add(MessageText(box)); Click(box, "OK"); };
+
+            Then(filters =>
+            {
+                Click(Find<ucFilterGroup>(filters, "fgMatchAll"), "+");     // no field, no parameter
+                Then(noted);
+                Click(filters, "OK");
+                Assert.True(filters.Visible);
+                Click(filters, "Cancel");
+            });
+            using (var frm = new frmFilters(_builder))
+            {
+                Assert.Equal(DialogResult.Cancel, frm.ShowDialog());
+            }
+
+            Then(sorts =>
+            {
+                var page = Answer.All(sorts).OfType<ucOrderByPage>().Single();
+                Click(page, "+");
+                Click(page, "+");
+                foreach (var row in Answer.All(page).OfType<ucSortOrder>())
+                {
+                    Choose(Find<ComboBox>(row, "ddlField"), "Priority");
+                }
+                Then(box => { Then(noted); noted(box); });
+                Click(sorts, "OK");
+                Assert.True(sorts.Visible);
+                Click(sorts, "Cancel");
+            });
+            using (var frm = new frmOrderBys(_builder))
+            {
+                Assert.Equal(DialogResult.Cancel, frm.ShowDialog());
+            }
+
+            Assert.Null(_failure);
+            Assert.Null(report.Filter);
+            Assert.Empty(report.OrderByClauses);
+            Assert.Equal(new[] { "There are errors in the filter conditions. Please correct the highlighted fields.",
+                                 "The field 'Priority' is used in more than one sort order.",
+                                 "Please correct the sort orders before continuing." }, messages);
+        }
+
+        [Theory]
+        [InlineData("Region", true)]
+        [InlineData("", false)]
+        [InlineData("2024", false)]        // no letters: an empty safe name
+        [InlineData("sta-tus", false)]     // the safe name of "Status" again
+        public void TheParameterListRefusesEmptyAndRepeatedSafeNamesAndHandsBackItsOwnObjects(string name, bool valid)
+        {
+            var status = new ReportParameter { Name = "Status", DataType = ReportDataType.String, Guid = Guid.NewGuid() };
+            using (var form = new Form())
+            {
+                var list = new ucSqlParamCollection(true);
+                form.Controls.Add(list);
+                form.Show();
+                list.SetParameters(new List<ReportParameter> { status });
+                Click(list, "+");
+                Answer.All(list).OfType<TextBox>().Last().Text = name;
+
+                Assert.Equal(valid, list.IsValid());
+                var parameters = list.GetParameters();
+                Assert.Same(status, parameters[0]);
+                Assert.Equal(new[] { "Status", name }, parameters.Select(p => p.Name));
+                Assert.NotEqual(Guid.Empty, parameters[1].Guid);
+            }
+        }
+
+        [Fact]
+        public void ClearingTheSortOrdersOrFilterConditionsKeepsTheirAddButton()
+        {
+            var fields = new List<ReportViewField> { new ReportViewField { Id = 4, Name = "Priority" } };
+            using (var sorts = new ucOrderByPage(fields))
+            using (var filters = new ucFilterGroup())
+            {
+                sorts.SetReportOrderBys(new List<ReportOrderBy> { new ReportOrderBy { ReportFieldId = 4 } });
+                sorts.ClearOrderBys();
+                filters.ClearFilterConditions();
+
+                Assert.Empty(sorts.GetReportOrderBys());
+                Assert.Contains(Answer.All(sorts).OfType<Button>(), b => b.Text == "+");
+                Assert.Contains(Answer.All(filters).OfType<Button>(), b => b.Text == "+");
+            }
+        }
+    }
+}
