@@ -16,9 +16,10 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
     public class ucSqlParamCollection : UserControl
     {
         /// <summary>
-        /// One row. Parameter is the caller's object, or null for a row added here.
+        /// One row, scaled with the font like the headers above it. Parameter is the caller's
+        /// object, or null for a row added here.
         /// </summary>
-        private class ParamRow : Panel
+        private class ParamRow : UserControl
         {
             public ReportParameter Parameter;
             public readonly TextBox txtName = new TextBox { Location = new System.Drawing.Point(4, 3), Size = new System.Drawing.Size(170, 20) };
@@ -31,6 +32,8 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
             {
                 Size = new System.Drawing.Size(626, 30);
                 Controls.AddRange(new Control[] { txtName, ddlDataType, ddlLookupView, ddlLookupField, pbRemove });
+                AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+                AutoScaleMode = AutoScaleMode.Font;
             }
         }
 
@@ -142,7 +145,11 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
         private void AddRow(ReportParameter parameter)
         {
             pnlParameters.AutoScroll = false;
-            var row = new ParamRow { Parameter = parameter, Left = 0, Top = 10 + _rows.Count * 30 };
+            var row = new ParamRow { Parameter = parameter };
+            _rows.Add(row);
+            pnlParameters.Controls.Add(row);
+            row.Left = 0;
+            row.Top = 10 + (_rows.Count - 1) * row.Height;
             foreach (var dataType in Enum.GetValues(typeof(ReportDataType)))
             {
                 row.ddlDataType.Items.Add(dataType);
@@ -177,9 +184,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
                 row.ddlLookupField.SelectedItem = field != null ? row.ddlLookupField.Items.Cast<ReportViewField>().FirstOrDefault(f => f.Id == field.Id) : null;
             }
 
-            _rows.Add(row);
-            pnlParameters.Controls.Add(row);
-            btnParameterAdd.Top = 10 + _rows.Count * 30;
+            btnParameterAdd.Top = 10 + _rows.Count * row.Height;
             pnlParameters.AutoScroll = true;
         }
 
@@ -208,9 +213,9 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
             row.Dispose();
             for (int i = 0; i < _rows.Count; i++)
             {
-                _rows[i].Top = 10 + i * 30;
+                _rows[i].Top = 10 + i * row.Height;
             }
-            btnParameterAdd.Top = 10 + _rows.Count * 30;
+            btnParameterAdd.Top = 10 + _rows.Count * row.Height;
             pnlParameters.AutoScroll = true;
         }
 
