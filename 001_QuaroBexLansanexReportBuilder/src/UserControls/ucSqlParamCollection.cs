@@ -22,15 +22,15 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
         private class ParamRow : UserControl
         {
             public ReportParameter Parameter;
-            public readonly TextBox txtName = new TextBox { Location = new System.Drawing.Point(4, 3), Size = new System.Drawing.Size(170, 20) };
-            public readonly ComboBox ddlDataType = new ComboBox { Location = new System.Drawing.Point(180, 3), Size = new System.Drawing.Size(100, 21), DropDownStyle = ComboBoxStyle.DropDownList };
-            public readonly ComboBox ddlLookupView = new ComboBox { Location = new System.Drawing.Point(286, 3), Size = new System.Drawing.Size(150, 21), DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name" };
-            public readonly ComboBox ddlLookupField = new ComboBox { Location = new System.Drawing.Point(442, 3), Size = new System.Drawing.Size(150, 21), DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name" };
-            public readonly PictureBox pbRemove = new PictureBox { Location = new System.Drawing.Point(598, 4), Size = new System.Drawing.Size(24, 22), Image = Resources.Delete };
+            public readonly TextBox txtName = new TextBox { Location = new System.Drawing.Point(4, 3), Size = new System.Drawing.Size(150, 20) };
+            public readonly ComboBox ddlDataType = new ComboBox { Location = new System.Drawing.Point(160, 3), Size = new System.Drawing.Size(90, 21), DropDownStyle = ComboBoxStyle.DropDownList };
+            public readonly ComboBox ddlLookupView = new ComboBox { Location = new System.Drawing.Point(256, 3), Size = new System.Drawing.Size(130, 21), DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name" };
+            public readonly ComboBox ddlLookupField = new ComboBox { Location = new System.Drawing.Point(392, 3), Size = new System.Drawing.Size(130, 21), DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Name" };
+            public readonly PictureBox pbRemove = new PictureBox { Location = new System.Drawing.Point(528, 4), Size = new System.Drawing.Size(24, 22), Image = Resources.Delete };
 
             public ParamRow()
             {
-                Size = new System.Drawing.Size(626, 30);
+                Size = new System.Drawing.Size(556, 30);
                 Controls.AddRange(new Control[] { txtName, ddlDataType, ddlLookupView, ddlLookupField, pbRemove });
                 AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
                 AutoScaleMode = AutoScaleMode.Font;
@@ -246,22 +246,22 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
 
             this.lblName.Location = new System.Drawing.Point(7, 8);
             this.lblName.Name = "lblName";
-            this.lblName.Size = new System.Drawing.Size(170, 13);
+            this.lblName.Size = new System.Drawing.Size(150, 13);
             this.lblName.Text = LocalizedText.ParameterName;
 
-            this.lblDataType.Location = new System.Drawing.Point(183, 8);
+            this.lblDataType.Location = new System.Drawing.Point(163, 8);
             this.lblDataType.Name = "lblDataType";
-            this.lblDataType.Size = new System.Drawing.Size(100, 13);
+            this.lblDataType.Size = new System.Drawing.Size(90, 13);
             this.lblDataType.Text = LocalizedText.ParameterDataType;
 
-            this.lblLookupView.Location = new System.Drawing.Point(289, 8);
+            this.lblLookupView.Location = new System.Drawing.Point(259, 8);
             this.lblLookupView.Name = "lblLookupView";
-            this.lblLookupView.Size = new System.Drawing.Size(150, 13);
+            this.lblLookupView.Size = new System.Drawing.Size(130, 13);
             this.lblLookupView.Text = LocalizedText.ParameterLookupView;
 
-            this.lblLookupField.Location = new System.Drawing.Point(445, 8);
+            this.lblLookupField.Location = new System.Drawing.Point(395, 8);
             this.lblLookupField.Name = "lblLookupField";
-            this.lblLookupField.Size = new System.Drawing.Size(150, 13);
+            this.lblLookupField.Size = new System.Drawing.Size(130, 13);
             this.lblLookupField.Text = LocalizedText.ParameterLookupField;
 
             this.pnlParameters.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
@@ -272,7 +272,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
             this.pnlParameters.Size = new System.Drawing.Size(700, 252);
             this.pnlParameters.TabIndex = 1;
 
-            this.btnParameterAdd.Location = new System.Drawing.Point(630, 10);
+            this.btnParameterAdd.Location = new System.Drawing.Point(560, 10);
             this.btnParameterAdd.Name = "btnParameterAdd";
             this.btnParameterAdd.Size = new System.Drawing.Size(24, 22);
             this.btnParameterAdd.TabIndex = 0;
