@@ -186,10 +186,16 @@ namespace ReportBuilder.Tests
             Then(save =>
             {
                 Find<TextBox>(save, "txtTitle").Text = "Ticket list";
+                var tree = Find<TreeView>(save, "tvReports");
+                tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Service Desk");
+                Find<TextBox>(save, "txtNewCategory").Text = "Weekly";
+                Click(save, "Add");                                          // under Service Desk
                 Click(save, "OK");
             });
             Ribbon("btnVPublish_ItemClick");
             int firstId = _builder.Report.Id;
+            var weekly = ReportServiceWrapper.GetReportCategories().Single(c => c.Name == "Weekly");
+            Assert.Equal(new int?[] { weekly.Id, 1 }, new[] { _builder.Report.CategoryId, weekly.ParentId });
             Guid guid = ReportServiceWrapper.ReportSelectById(firstId).Guid;
 
             Then(save => Click(save, "OK"));                                 // the same title again
