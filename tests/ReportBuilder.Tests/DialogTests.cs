@@ -334,6 +334,7 @@ namespace ReportBuilder.Tests
                 Assert.Same(status, parameters[0]);
                 Assert.Equal(new[] { "Status", name }, parameters.Select(p => p.Name));
                 Assert.NotEqual(Guid.Empty, parameters[1].Guid);
+                Assert.Same(parameters[1], list.GetParameters()[1]);
             }
         }
 

@@ -110,14 +110,14 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
 
         /// <summary>
         /// The rows in order: the caller's own parameter objects with the edits written into them,
-        /// and new ones with a new Guid for rows added here.
+        /// and for a row added here a new one with a new Guid, the same one on every call.
         /// </summary>
         public List<ReportParameter> GetParameters()
         {
             var parameters = new List<ReportParameter>();
             foreach (var row in _rows)
             {
-                var parameter = row.Parameter ?? new ReportParameter { Guid = Guid.NewGuid() };
+                var parameter = row.Parameter ?? (row.Parameter = new ReportParameter { Guid = Guid.NewGuid() });
                 parameter.Name = row.txtName.Text.Trim();
                 parameter.DataType = row.ddlDataType.SelectedItem as ReportDataType?;
                 var lookupField = row.ddlLookupField.SelectedItem as ReportViewField;
