@@ -117,7 +117,15 @@ namespace DevExpress.XtraBars.Ribbon
 {
     using DevExpress.XtraBars;
 
-    public class RibbonForm : Form { public RibbonControl Ribbon { get; set; } }
+    public class RibbonForm : Form
+    {
+        // The forms are laid out for a font that measures 6x13 (their AutoScaleDimensions); Mono's
+        // default font, DejaVu Sans at 8.25pt, measures 7x14 and would scale their controls past
+        // the sizes the forms fix in code. The same family at 7.5pt measures 6x13.
+        public RibbonForm() { Font = new Font(DefaultFont.FontFamily, 7.5f); }
+
+        public RibbonControl Ribbon { get; set; }
+    }
 
     // A tab of the ribbon; it shows the items in ItemLinks as a row of buttons.
     public class RibbonPage : TabPage

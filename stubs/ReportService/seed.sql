@@ -85,7 +85,14 @@ CREATE TABLE report_subparam (report_id INTEGER NOT NULL REFERENCES report(id) O
   subreport_parameter_guid TEXT NOT NULL, type TEXT NOT NULL, fixed_value TEXT, field_name TEXT, parent_parameter_guid TEXT);
 
 INSERT INTO report VALUES (1, '6f1c2a9e-5b7d-4c3e-9a10-2d4b8e6f0a11', 'Minutes per ticket', 'Minutes spent on the tickets of one status',
-  2, NULL, 'SELECT t.TicketId, t.Subject, SUM(n.Minutes) AS TotalMinutes FROM Tickets t JOIN Notes n ON n.TicketId = t.TicketId WHERE t.Status = @Status GROUP BY t.TicketId, t.Subject ORDER BY t.TicketId',
+  2, '<?xml version="1.0" encoding="us-ascii"?>
+<XtraReport PaperKind="Letter" RequestParameters="True">
+  <Parameter Name="Status" Description="Status" Visible="false" ParameterType="String" Type="System.String" />
+  <Control ControlType="DevExpress.XtraReports.UI.XRLabel, DevExpress.StandIn, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null" Summary="False" Text="TicketId" Name="xrLabel1" Bounds="10, 10, 80, 20" DataBinding="Report Data.TicketId" />
+  <Control ControlType="DevExpress.XtraReports.UI.XRLabel, DevExpress.StandIn, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null" Summary="False" Text="Subject" Name="xrLabel2" Bounds="100, 10, 250, 20" DataBinding="Report Data.Subject" />
+  <Control ControlType="Lansanex.ReportControls.XRHourMinuteLabel, Lansanex.ReportControls, Version=0.0.0.0, Culture=neutral, PublicKeyToken=null" Text="TotalMinutes" Summary="False" Name="xrHourMinuteLabel1" Bounds="360, 10, 80, 20" DataBinding="Report Data.TotalMinutes" />
+</XtraReport>',
+  'SELECT t.TicketId, t.Subject, SUM(n.Minutes) AS TotalMinutes FROM Tickets t JOIN Notes n ON n.TicketId = t.TicketId WHERE t.Status = @Status GROUP BY t.TicketId, t.Subject ORDER BY t.TicketId',
   NULL, NULL, NULL);
 INSERT INTO report_parameter VALUES (1, 1, 'Status', 'String', 3, '0b7e4d2c-81a3-4f6e-b5c9-7d1e2f3a4b5c');
 
