@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
@@ -123,6 +124,20 @@ namespace DevExpress.XtraBars.Ribbon
         // default font, DejaVu Sans at 8.25pt, measures 7x14 and would scale their controls past
         // the sizes the forms fix in code. The same family at 7.5pt measures 6x13.
         public RibbonForm() { Font = new Font(DefaultFont.FontFamily, 7.5f); }
+
+        // User controls are built before they join a form, so they would scale up for Mono's
+        // default font and down again on joining; Mono scales a nested user control's size only by
+        // itself, so one whose size its parent sets in between (ucFilterPage's groups) would end
+        // smaller than laid out and hide its right side. So Mono's own default font becomes the
+        // 6x13 one before any form is built; .NET has no such theme.
+        static RibbonForm()
+        {
+            Type engine = typeof(Control).Assembly.GetType("System.Windows.Forms.ThemeEngine");
+            if (engine == null) return;
+            typeof(Control).Assembly.GetType("System.Windows.Forms.Theme")
+                .GetField("default_font", BindingFlags.Instance | BindingFlags.NonPublic)
+                .SetValue(engine.GetProperty("Current").GetValue(null, null), new Font(DefaultFont.FontFamily, 7.5f));
+        }
 
         public RibbonControl Ribbon { get; set; }
     }
