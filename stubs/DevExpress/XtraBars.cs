@@ -120,16 +120,13 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonForm : Form
     {
-        // The forms are laid out for a font that measures 6x13 (their AutoScaleDimensions); Mono's
-        // default font, DejaVu Sans at 8.25pt, measures 7x14 and would scale their controls past
-        // the sizes the forms fix in code. The same family at 7.5pt measures 6x13.
-        public RibbonForm() { Font = new Font(DefaultFont.FontFamily, 7.5f); }
-
-        // User controls are built before they join a form, so they would scale up for Mono's
-        // default font and down again on joining; Mono scales a nested user control's size only by
-        // itself, so one whose size its parent sets in between (ucFilterPage's groups) would end
-        // smaller than laid out and hide its right side. So Mono's own default font becomes the
-        // 6x13 one before any form is built; .NET has no such theme.
+        // The forms and user controls are laid out for a font that measures 6x13 (their
+        // AutoScaleDimensions); Mono's default font, DejaVu Sans at 8.25pt, measures 7x14 and would
+        // scale their controls past the sizes set in code. A user control is built before it joins
+        // a form, so it would scale up for that font and down again on joining, ending smaller than
+        // laid out when its parent set its size in between (ucFilterPage's groups, whose + button
+        // was then hidden). So Mono's own default font becomes the same family at 7.5pt, which
+        // measures 6x13, before any form is built; .NET has no such theme.
         static RibbonForm()
         {
             Type engine = typeof(Control).Assembly.GetType("System.Windows.Forms.ThemeEngine");
