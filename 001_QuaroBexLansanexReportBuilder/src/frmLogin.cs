@@ -274,7 +274,7 @@ namespace QuaroBex.LansanexReportBuilder
 
         private void frmLogin_Shown(object sender, EventArgs e)
         {
-            if (_login && !String.IsNullOrEmpty(txtUsername.Text))
+            if (!String.IsNullOrEmpty(txtUsername.Text))
             {
                 txtPassword.Focus();
             }

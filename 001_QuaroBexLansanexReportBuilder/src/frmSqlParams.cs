@@ -139,7 +139,7 @@ namespace QuaroBex.LansanexReportBuilder
                 {
                     foreach (QueryBase query in item.Items)
                     {
-                        if (query is ReportQueryItem)
+                        if (query is ReportQueryItem && ((ReportQueryItem) query).ParameterName != null)
                             pwf.Add(((ReportQueryItem) query).ParameterName);
                     }
                 }
@@ -163,7 +163,7 @@ namespace QuaroBex.LansanexReportBuilder
                         {
                             var param = (ReportQueryItem) query;
                             ReportParameter newParam;
-                            if (dict.TryGetValue(param.ParameterName, out newParam))
+                            if (param.ParameterName != null && dict.TryGetValue(param.ParameterName, out newParam))
                             {
                                 param.ParameterName = newParam.GetSafeName();
                             }

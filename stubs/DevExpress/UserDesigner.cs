@@ -181,8 +181,10 @@ namespace DevExpress.XtraReports.UserDesigner
             var changes = (IComponentChangeService)host.GetService(typeof(IComponentChangeService));
             changes.ComponentAdded += OnComponentAdded;
             changes.ComponentRemoved += OnComponentRemoved;
-            changes.ComponentChanged += (s, e) => { ReportState = ReportState.Changed; ((Control)surface.View).Invalidate(); grid.Refresh(); };
             var selection = (ISelectionService)host.GetService(typeof(ISelectionService));
+            // A new filtered view, since Mono's PropertyGrid.Refresh reads the component's own
+            // properties past it.
+            changes.ComponentChanged += (s, e) => { ReportState = ReportState.Changed; ((Control)surface.View).Invalidate(); ShowProperties(selection.PrimarySelection ?? host.RootComponent); };
             selection.SelectionChanged += (s, e) => ShowProperties(selection.PrimarySelection ?? host.RootComponent);
             var view = (Control)surface.View;
             view.Dock = DockStyle.Fill;

@@ -312,6 +312,32 @@ namespace ReportBuilder.Tests
                                  "Please correct the sort orders before continuing." }, messages);
         }
 
+        [Fact]
+        public void RenamingAParameterRewritesTheFiltersThatNameItAndLeavesFixedValues()
+        {
+            var region = new ReportParameter { Name = "Region", DataType = ReportDataType.String, Guid = Guid.NewGuid() };
+            var fixedItem = new ReportQueryItem { FieldName = "Priority", Value = "1" };
+            var parameterItem = new ReportQueryItem { FieldName = "Status", ParameterName = "@Region" };
+            var group = new Query();
+            group.Items.Add(fixedItem);
+            group.Items.Add(parameterItem);
+            var filter = new Query();
+            filter.Items.Add(group);
+
+            using (var form = new frmSqlParams(new List<ReportParameter> { region }, true, filter, _builder))
+            {
+                form.Show();
+                Answer.All(form).OfType<TextBox>().Single(t => t.Text == "Region").Text = "Area";
+                Then(warning => Click(warning, "Yes"));
+                Click(form, "OK");
+
+                Assert.Null(_failure);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("@Area", parameterItem.ParameterName);
+                Assert.Null(fixedItem.ParameterName);
+            }
+        }
+
         [Theory]
         [InlineData("Region", true)]
         [InlineData("", false)]
