@@ -40,10 +40,10 @@ namespace ReportBuilder.Tests
             Press(dialog, "Open");
         }
 
-        /// <summary>Presses the button whose text is the given one, "&amp;" aside.</summary>
-        public static void Press(Form form, string text)
+        /// <summary>Presses the visible button whose text is the given one, "&amp;" aside.</summary>
+        public static void Press(Control parent, string text)
         {
-            All(form).OfType<Button>().First(b => b.Text.Replace("&", "") == text).PerformClick();
+            All(parent).OfType<Button>().First(b => b.Visible && b.Text.Replace("&", "") == text).PerformClick();
         }
     }
 }

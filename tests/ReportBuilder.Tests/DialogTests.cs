@@ -68,11 +68,6 @@ namespace ReportBuilder.Tests
             return Answer.All(parent).OfType<T>().First(c => c.Name == name);
         }
 
-        private static void Click(Control parent, string text)
-        {
-            Answer.All(parent).OfType<Button>().First(b => b.Visible && b.Text.Replace("&", "") == text).PerformClick();
-        }
-
         private static void Choose(ComboBox combo, string text)
         {
             combo.SelectedItem = combo.Items.Cast<object>().First(i => combo.GetItemText(i) == text);
@@ -106,7 +101,7 @@ namespace ReportBuilder.Tests
             Then(prompt =>
             {
                 Find<TextBox>(prompt, "txtInputParam").Text = value;
-                Click(prompt, "OK");
+                Answer.Press(prompt, "OK");
             });
         }
 
@@ -118,30 +113,30 @@ namespace ReportBuilder.Tests
                 Then(wizard =>
                 {
                     var steps = Answer.All(wizard).OfType<WizardControl>().Single();
-                    Click(steps, "Next >");
+                    Answer.Press(steps, "Next >");
                     Answer.All(wizard).OfType<RadioButton>().First(r => r.Text == "Tickets").Checked = true;
-                    Click(steps, "Next >");                                  // siblings
-                    Click(steps, "Next >");                                  // child
-                    Click(steps, "Next >");                                  // parameters
-                    Click(Answer.All(wizard).OfType<ucSqlParamCollection>().Single(), "+");
+                    Answer.Press(steps, "Next >");                                  // siblings
+                    Answer.Press(steps, "Next >");                                  // child
+                    Answer.Press(steps, "Next >");                                  // parameters
+                    Answer.Press(Answer.All(wizard).OfType<ucSqlParamCollection>().Single(), "+");
                     Answer.All(wizard).OfType<ucSqlParamCollection>().SelectMany(Answer.All).OfType<TextBox>().Single().Text = "Status";
-                    Click(steps, "Next >");                                  // filters
+                    Answer.Press(steps, "Next >");                                  // filters
                     var matchAll = Find<ucFilterGroup>(wizard, "fgMatchAll");
-                    Click(matchAll, "+");
+                    Answer.Press(matchAll, "+");
                     Choose(Find<ComboBox>(matchAll, "ddlView"), "Tickets");
                     Choose(Find<ComboBox>(matchAll, "ddlField"), "Status");
                     Choose(Find<ComboBox>(matchAll, "ddlParameter"), "Status");
-                    Click(steps, "Next >");                                  // sort order
-                    Click(steps, "< Back");
-                    Click(steps, "Next >");                                  // leaving the filters again
+                    Answer.Press(steps, "Next >");                                  // sort order
+                    Answer.Press(steps, "< Back");
+                    Answer.Press(steps, "Next >");                                  // leaving the filters again
                     var sortPage = Answer.All(wizard).OfType<ucOrderByPage>().First();
-                    Click(sortPage, "+");
+                    Answer.Press(sortPage, "+");
                     Choose(Find<ComboBox>(Answer.All(sortPage).OfType<ucSortOrder>().Single(), "ddlField"), "Priority");
-                    Click(steps, "Next >");
+                    Answer.Press(steps, "Next >");
                     ThenPromptWith("Open");
-                    Click(steps, "Finish");
+                    Answer.Press(steps, "Finish");
                 });
-                Click(chooser, "OK");                                        // the wizard is the default
+                Answer.Press(chooser, "OK");                                        // the wizard is the default
             });
             _builder.NewReport();
 
@@ -160,15 +155,15 @@ namespace ReportBuilder.Tests
                     Find<TextBox>(entry, "txtSql").Text = "SELECT TicketId FROM Tickets WHERE Status = @Status ORDER BY TicketId";
                     Then(parameters =>
                     {
-                        Click(parameters, "+");
+                        Answer.Press(parameters, "+");
                         Answer.All(parameters).OfType<TextBox>().Single().Text = "Status";
-                        Click(parameters, "OK");
+                        Answer.Press(parameters, "OK");
                     });
-                    Click(entry, "Parameters...");
+                    Answer.Press(entry, "Parameters...");
                     ThenPromptWith("Closed");
-                    Click(entry, "OK");
+                    Answer.Press(entry, "OK");
                 });
-                Click(chooser, "OK");
+                Answer.Press(chooser, "OK");
             });
             _builder.NewReport();
 
@@ -189,8 +184,8 @@ namespace ReportBuilder.Tests
                 var tree = Find<TreeView>(save, "tvReports");
                 tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "Service Desk");
                 Find<TextBox>(save, "txtNewCategory").Text = "Weekly";
-                Click(save, "Add");                                          // under Service Desk
-                Click(save, "OK");
+                Answer.Press(save, "Add");                                          // under Service Desk
+                Answer.Press(save, "OK");
             });
             Ribbon("btnVPublish_ItemClick");
             int firstId = _builder.Report.Id;
@@ -198,7 +193,7 @@ namespace ReportBuilder.Tests
             Assert.Equal(new int?[] { weekly.Id, 1 }, new[] { _builder.Report.CategoryId, weekly.ParentId });
             Guid guid = ReportServiceWrapper.ReportSelectById(firstId).Guid;
 
-            Then(save => Click(save, "OK"));                                 // the same title again
+            Then(save => Answer.Press(save, "OK"));                                 // the same title again
             Ribbon("btnVPublish_ItemClick");
 
             Assert.NotEqual(firstId, _builder.Report.Id);
@@ -212,7 +207,7 @@ namespace ReportBuilder.Tests
             Func<TreeNodeCollection, IEnumerable<TreeNode>> all = null;
             all = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(all(n.Nodes)));
             tree.SelectedNode = all(tree.Nodes).First(n => n.Text == title);
-            Click(load, "OK");
+            Answer.Press(load, "OK");
         }
 
         [Fact]
@@ -246,7 +241,7 @@ namespace ReportBuilder.Tests
                 {
                     Find<ComboBox>(map, "ddlParameterType").SelectedIndex = 2;     // Parameter
                     Find<ComboBox>(map, "ddlParamList").SelectedIndex = 0;
-                    Click(map, "OK");
+                    Answer.Press(map, "OK");
                 });
                 ChooseReport(load, "Notes of a ticket");
             });
@@ -270,15 +265,15 @@ namespace ReportBuilder.Tests
             var report = new WizardReportDefinition { PrimaryViewId = 1, ViewFields = fields };
             _builder.Report = report;
             var messages = new List<string>();
-            Action<Form> noted = box => { messages.Add(MessageText(box)); Click(box, "OK"); };
+            Action<Form> noted = box => { messages.Add(MessageText(box)); Answer.Press(box, "OK"); };
 
             Then(filters =>
             {
-                Click(Find<ucFilterGroup>(filters, "fgMatchAll"), "+");     // no field, no parameter
+                Answer.Press(Find<ucFilterGroup>(filters, "fgMatchAll"), "+");     // no field, no parameter
                 Then(noted);
-                Click(filters, "OK");
+                Answer.Press(filters, "OK");
                 Assert.True(filters.Visible);
-                Click(filters, "Cancel");
+                Answer.Press(filters, "Cancel");
             });
             using (var frm = new frmFilters(_builder))
             {
@@ -288,16 +283,16 @@ namespace ReportBuilder.Tests
             Then(sorts =>
             {
                 var page = Answer.All(sorts).OfType<ucOrderByPage>().Single();
-                Click(page, "+");
-                Click(page, "+");
+                Answer.Press(page, "+");
+                Answer.Press(page, "+");
                 foreach (var row in Answer.All(page).OfType<ucSortOrder>())
                 {
                     Choose(Find<ComboBox>(row, "ddlField"), "Priority");
                 }
                 Then(box => { Then(noted); noted(box); });
-                Click(sorts, "OK");
+                Answer.Press(sorts, "OK");
                 Assert.True(sorts.Visible);
-                Click(sorts, "Cancel");
+                Answer.Press(sorts, "Cancel");
             });
             using (var frm = new frmOrderBys(_builder))
             {
@@ -328,8 +323,8 @@ namespace ReportBuilder.Tests
             {
                 form.Show();
                 Answer.All(form).OfType<TextBox>().Single(t => t.Text == "Region").Text = "Area";
-                Then(warning => Click(warning, "Yes"));
-                Click(form, "OK");
+                Then(warning => Answer.Press(warning, "Yes"));
+                Answer.Press(form, "OK");
 
                 Assert.Null(_failure);
                 Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -352,7 +347,7 @@ namespace ReportBuilder.Tests
                 form.Controls.Add(list);
                 form.Show();
                 list.SetParameters(new List<ReportParameter> { status });
-                Click(list, "+");
+                Answer.Press(list, "+");
                 Answer.All(list).OfType<TextBox>().Last().Text = name;
 
                 Assert.Equal(valid, list.IsValid());
