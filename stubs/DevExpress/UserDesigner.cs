@@ -118,6 +118,11 @@ namespace DevExpress.XtraReports.UserDesigner
         /// <summary>Below the report's controls.</summary>
         internal Point FreePoint { get { return new Point(10, Report.Controls.Select(c => c.Bounds.Bottom).DefaultIfEmpty().Max() + 10); } }
 
+        static XRDesignPanel()
+        {
+            foreach (var type in new[] { typeof(XtraReport), typeof(XRControl) }) TypeDescriptor.AddProvider(new FilteredProvider(TypeDescriptor.GetProvider(type)), type);
+        }
+
         public XRDesignPanel()
         {
             tabs.TabPages.Add(designTab);
@@ -181,10 +186,8 @@ namespace DevExpress.XtraReports.UserDesigner
             var changes = (IComponentChangeService)host.GetService(typeof(IComponentChangeService));
             changes.ComponentAdded += OnComponentAdded;
             changes.ComponentRemoved += OnComponentRemoved;
+            changes.ComponentChanged += (s, e) => { ReportState = ReportState.Changed; ((Control)surface.View).Invalidate(); grid.Refresh(); };
             var selection = (ISelectionService)host.GetService(typeof(ISelectionService));
-            // A new filtered view, since Mono's PropertyGrid.Refresh reads the component's own
-            // properties past it.
-            changes.ComponentChanged += (s, e) => { ReportState = ReportState.Changed; ((Control)surface.View).Invalidate(); ShowProperties(selection.PrimarySelection ?? host.RootComponent); };
             selection.SelectionChanged += (s, e) => ShowProperties(selection.PrimarySelection ?? host.RootComponent);
             var view = (Control)surface.View;
             view.Dock = DockStyle.Fill;
@@ -253,7 +256,7 @@ namespace DevExpress.XtraReports.UserDesigner
             }
         }
 
-        void ShowProperties(object component) { grid.SelectedObject = new FilteredProperties(this, component); }
+        void ShowProperties(object component) { grid.SelectedObject = component; }
 
         protected override void Dispose(bool disposing)
         {
@@ -321,12 +324,26 @@ namespace DevExpress.XtraReports.UserDesigner
         }
     }
 
+    /// <summary>Hung on the report and control types: a component sited in a design panel's surface is described by FilteredProperties, whatever reads it.</summary>
+    sealed class FilteredProvider : TypeDescriptionProvider
+    {
+        public FilteredProvider(TypeDescriptionProvider parent) : base(parent) { }
+
+        public override ICustomTypeDescriptor GetTypeDescriptor(Type objectType, object instance)
+        {
+            var descriptor = base.GetTypeDescriptor(objectType, instance);
+            var site = instance is IComponent ? ((IComponent)instance).Site : null;
+            var surface = site == null ? null : site.GetService(typeof(DesignSurface)) as ReportSurface;
+            return surface == null ? descriptor : new FilteredProperties(surface.Panel, instance, descriptor);
+        }
+    }
+
     /// <summary>The component's properties less those the XtraReport.FilterControlProperties handlers take out.</summary>
     sealed class FilteredProperties : CustomTypeDescriptor
     {
         readonly object sender, component;
 
-        public FilteredProperties(object sender, object component) : base(TypeDescriptor.GetProvider(component).GetTypeDescriptor(component))
+        public FilteredProperties(object sender, object component, ICustomTypeDescriptor parent) : base(parent)
         {
             this.sender = sender;
             this.component = component;
@@ -337,12 +354,10 @@ namespace DevExpress.XtraReports.UserDesigner
         public override PropertyDescriptorCollection GetProperties(Attribute[] attributes)
         {
             var properties = new Dictionary<string, PropertyDescriptor>();
-            foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(component, attributes)) properties[property.Name] = property;
+            foreach (PropertyDescriptor property in base.GetProperties(attributes)) properties[property.Name] = property;
             XtraReport.RaiseFilterControlProperties(sender, new FilterControlPropertiesEventArgs(component, properties));
             return new PropertyDescriptorCollection(properties.Values.ToArray());
         }
-
-        public override object GetPropertyOwner(PropertyDescriptor pd) { return component; }
     }
 
     /// <summary>The surface (a service of its own host) knows its panel; the panel is no service, since disposing the surface disposes those.</summary>
