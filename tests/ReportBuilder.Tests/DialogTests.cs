@@ -263,6 +263,7 @@ namespace ReportBuilder.Tests
         {
             var fields = ReportServiceWrapper.ReportSelectColumnsForView(1);
             var report = new WizardReportDefinition { PrimaryViewId = 1, ViewFields = fields };
+            report.Parameters.Add(new ReportParameter { Name = "Region", DataType = ReportDataType.String, Guid = Guid.NewGuid() });
             _builder.Report = report;
             var messages = new List<string>();
             Action<Form> noted = box => { messages.Add(MessageText(box)); Answer.Press(box, "OK"); };
@@ -270,6 +271,9 @@ namespace ReportBuilder.Tests
             Then(filters =>
             {
                 Answer.Press(Find<ucFilterGroup>(filters, "fgMatchAll"), "+");     // no field, no parameter
+                Then(noted);
+                Answer.Press(filters, "OK");
+                Choose(Find<ComboBox>(filters, "ddlParameter"), "Region");         // a parameter, still no field
                 Then(noted);
                 Answer.Press(filters, "OK");
                 Assert.True(filters.Visible);
@@ -303,6 +307,7 @@ namespace ReportBuilder.Tests
             Assert.Null(report.Filter);
             Assert.Empty(report.OrderByClauses);
             Assert.Equal(new[] { "There are errors in the filter conditions. Please correct the highlighted fields.",
+                                 "There are errors in the filter conditions. Please correct the highlighted fields.",
                                  "The field 'Priority' is used in more than one sort order.",
                                  "Please correct the sort orders before continuing." }, messages);
         }

@@ -304,6 +304,15 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
         public bool IsValid()
         {
             bool isValid = true;
+            if (!(ddlField.SelectedItem is ReportViewField))
+            {
+                ddlField.Highlight();
+                isValid = false;
+            }
+            else
+            {
+                ddlField.UnHighlight();
+            }
             if (ddlOperator.SelectedIndex < 0)
             {
                 ddlOperator.Highlight();
