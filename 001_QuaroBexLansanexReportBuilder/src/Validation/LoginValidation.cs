@@ -11,8 +11,8 @@ namespace QuaroBex.LansanexReportBuilder.Validation
     {
         #region private members
         /// <summary>
-        /// Never reset, so text builds up across calls on one instance; once it is non-empty, every
-        /// later Validate returns false.
+        /// Reset at the start of each login validation, so it holds only the messages of the
+        /// latest Validate call.
         /// </summary>
         private string _message = string.Empty;
         #endregion
@@ -22,6 +22,7 @@ namespace QuaroBex.LansanexReportBuilder.Validation
         /// </summary>
         public bool Validate(LansanexSettings appSettings)
         {
+            _message = string.Empty;
 
 
             // Both catch blocks rethrow unchanged, so every exception reaches the caller as if
