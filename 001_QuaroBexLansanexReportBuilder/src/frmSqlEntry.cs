@@ -123,8 +123,8 @@ namespace QuaroBex.LansanexReportBuilder
 
         private void frmSqlEntry_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // frmSqlEntryFields cancels every close and hides itself, so this hides the list and
-            // unchecks chkFieldList.
+            // frmSqlEntryFields cancels a close by Close() or the user and hides itself, so this
+            // hides the list and unchecks chkFieldList.
             if (_fieldList != null)
                 _fieldList.Close();
         }

@@ -94,9 +94,12 @@ namespace QuaroBex.LansanexReportBuilder
         {
             // Unchecking first keeps the toggle in step. Cancelling keeps the instance, so Load
             // and its service calls run only on the first show.
-            _checkBox.Checked = false;
-            e.Cancel = true;
-            Hide();
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                _checkBox.Checked = false;
+                e.Cancel = true;
+                Hide();
+            }
         }
 
         public void RefreshParameters(List<ReportParameter> param)
