@@ -11,10 +11,11 @@ namespace Lansanex.Model.Public.Admin.Messages
 		/// <summary>
 		/// The type of action category.
 		/// </summary>
+        [DataMember]
         public Lansanex.Model.Public.Common.ActionType ActionType
 		{
-			// This property has no DataMember attribute, so the DataContract serializer does not
-			// carry ActionType.
+			// This property has a DataMember attribute, so the DataContract serializer
+			// carries ActionType.
 			get;
 			set;
 		}
