@@ -525,6 +525,7 @@ namespace Lansanex.Model.Public.Admin.Messages
         /// <summary>
         /// the new key
         /// </summary>
+        [DataMember]
         public string NewKey { get; set; }
     }
 
