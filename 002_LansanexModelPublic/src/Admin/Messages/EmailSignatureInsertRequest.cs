@@ -12,8 +12,10 @@ namespace Lansanex.Model.Public.Admin.Messages
     public class EmailSignatureInsertRequest: Request
     {
         /// <summary> The name </summary>
+        [DataMember]
         public string Name { get; set; }
         /// <summary> The content of the signature </summary>
+        [DataMember]
         public string Content { get; set; }
         /// <summary> The output if we need to export </summary>
         public string ContentXSLT { get; set; }
