@@ -12,6 +12,7 @@ namespace Lansanex.Model.Public.Admin.Messages
     [DataContract(Name = "HighlightDeleteRequest", Namespace = "http://Lansanex.API.Common/")]
     public class HighlightDeleteRequest : Request
     {
+        [DataMember]
         public int Id { get; set; }
     }
 }
