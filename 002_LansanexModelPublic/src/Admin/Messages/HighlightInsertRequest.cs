@@ -13,15 +13,22 @@ namespace Lansanex.Model.Public.Admin.Messages
     [DataContract]
     public class HighlightInsertRequest : InsertRequest
     {
+        [DataMember]
         public string Description { get; set; }
         /// <summary>
         /// Null leaves the highlight unbound to a system area.
         /// </summary>
+        [DataMember]
         public SystemArea? SystemArea { get; set; }
+        [DataMember]
         public string TextColor { get; set; }
+        [DataMember]
         public string BackgroundColor { get; set; }
+        [DataMember]
         public string IconName { get; set; }
+        [DataMember]
         public string IconText { get; set; }
+        [DataMember]
         public Query Condition { get; set; }
 
         public HighlightInsertRequest() { }
