@@ -11,10 +11,12 @@ namespace Lansanex.Model.Public.Admin.Messages.Integrations
     public class AzureTenantDirectorySyncMigrateRequest : AzureTenantDirectorySyncUpdateRequest
     {
         /// <summary>
-        /// These two properties lack DataMember, so the data contract serializer neither writes nor
+        /// These two properties carry DataMember, so the data contract serializer writes and
         /// reads them.
         /// </summary>
+        [DataMember]
         public string FlexBridgeName { get; set; }
+        [DataMember]
         public string ExternalSourceName { get; set; }
     }
 }
