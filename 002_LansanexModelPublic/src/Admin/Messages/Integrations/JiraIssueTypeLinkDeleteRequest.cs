@@ -9,9 +9,10 @@ namespace Lansanex.Model.Public.Admin.Messages.Integrations
         #region Public Properties
 
         /// <summary>
-        /// This property has no DataMember attribute, so a DataContract serializer leaves it out
-        /// and the receiver sees 0.
+        /// This property is a DataMember, so a DataContract serializer sends it
+        /// and the receiver sees the link to delete.
         /// </summary>
+        [DataMember]
         public int Id { get; set; }
 
         #endregion
