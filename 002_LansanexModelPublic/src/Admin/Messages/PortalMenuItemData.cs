@@ -34,6 +34,7 @@ namespace Lansanex.Model.Public.Admin.Messages
         /// <summary>
         /// Starts as an empty list, so a leaf item has no children rather than null.
         /// </summary>
+        [DataMember]
         public List<PortalMenuItemData> ChildItems{ get; set; }
 
         public PortalMenuItemData()
