@@ -9,8 +9,10 @@ namespace Lansanex.Model.Public.Admin.Messages
     [DataContract]
     public class PortalReportConfigurationUpdateRequest : Request
     {
+        [DataMember]
         public int PortalId { get; set; }
 
+        [DataMember]
         public bool ReportsEnabled { get; set; }
 
         public PortalReportConfigurationUpdateRequest() : base()
