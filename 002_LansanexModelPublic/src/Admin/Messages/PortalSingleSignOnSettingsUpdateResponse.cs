@@ -9,6 +9,7 @@ namespace Lansanex.Model.Public.Admin.Messages
     [DataContract]
     public class PortalSingleSignOnSettingsUpdateResponse : Response
     {
+        [DataMember]
         public string NewKey { get; set; }
 
         public PortalSingleSignOnSettingsUpdateResponse() : base()
