@@ -12,6 +12,7 @@ namespace Lansanex.Model.Public.Admin.Messages
     [DataContract(Name = "QueueDeleteRequest", Namespace = "http://Lansanex.API.Common/")]
     public class QueueDeleteRequest : Request
     {
+        [DataMember]
         public int Id { get; set; }
     }
 }
