@@ -18,6 +18,7 @@ namespace Lansanex.Model.Public.Admin.Messages
         /// <summary>
         /// The id of the tab to delete
         /// </summary>
+        [DataMember]
         public int Id { get; set; }
     }
 
