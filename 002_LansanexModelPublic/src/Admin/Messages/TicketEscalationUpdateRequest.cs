@@ -23,10 +23,13 @@ namespace Lansanex.Model.Public.Admin.Messages
             RuleList = new List<BusinessRule>();
         }
 
+        [DataMember]
         public int Id { get; set; }
 
+        [DataMember]
         public string Name { get; set; }
 
+        [DataMember]
         public Query Condition { get; set; }
 
         [DataMember]
