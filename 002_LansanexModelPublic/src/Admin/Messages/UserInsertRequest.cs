@@ -25,6 +25,7 @@ namespace Lansanex.Model.Public.Admin.Messages
         /// <summary>
         /// Required makes DataAnnotations validation reject a null or empty value.
         /// </summary>
+        [DataMember]
         [Required]
         [SensitiveField]
         public string Password { get; set; }
