@@ -9,11 +9,13 @@ namespace Lansanex.Model.Public.Admin.Messages
         : Request
     {
         /// <summary>
-        /// The class is a DataContract, but these members carry no DataMember attribute, so
-        /// DataContractSerializer leaves PlanId and SelectedDstPeriods out.
+        /// The class is a DataContract, and these members carry the DataMember attribute, so
+        /// DataContractSerializer includes PlanId and SelectedDstPeriods.
         /// </summary>
+        [DataMember]
         public int PlanId { get; set; }
 
+        [DataMember]
         public IList<int> SelectedDstPeriods { get; set; }
 
         public WorkingTimePlanSetDstPeriodsRequest()
