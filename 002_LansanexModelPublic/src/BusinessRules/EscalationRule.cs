@@ -13,12 +13,15 @@ namespace Lansanex.Model.Public.BusinessRules
 		public string DateCalulationSQL { get; set; }
 		[DataMember]
 		public EscalationWizardSLAType DateType { get; set; }
+		[DataMember]
 		public int DateValue { get; set; }
 		/// <summary>
 		/// DateValue is a count measured in DateValueUnit.
 		/// </summary>
+		[DataMember]
 		public SLAValueUnit DateValueUnit { get; set; }
 
+		[DataMember]
 		public int DateSLAId { get; set; }
 	}
 }
