@@ -8,8 +8,9 @@ namespace Lansanex.Model.Public.Common.Messages
 	public partial class AttachmentUploadMultipleResponse : Response
 	{
         /// <summary>
-        /// AttachmentInfo has no DataMember attribute, so a DataContract serialiser leaves it out.
+        /// AttachmentInfo carries the created attachments and is serialised as a data member.
         /// </summary>
+        [DataMember()]
         public List<AttachmentUploadMultipleResponseSegment> AttachmentInfo { get; set; }
 
         /// <summary>
