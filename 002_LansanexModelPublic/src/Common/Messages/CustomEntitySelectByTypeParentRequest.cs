@@ -39,6 +39,7 @@ namespace Lansanex.Model.Public.Common.Messages
     [DataContract]
     public class UploadToCdnResponse : InsertResponse
     {
+        [DataMember]
         public string CdnUrl { get; set; }
     }
 }
