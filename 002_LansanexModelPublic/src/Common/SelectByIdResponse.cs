@@ -4,7 +4,7 @@ using Lansanex.Model.Public.Common.Base;
 namespace Lansanex.Model.Public.Common
 {
     /// <summary>
-    /// Found is set by the Item setter, so any assignment, even null, marks the item as found.
+    /// Found is set by the Item setter, so assigning a non-null item marks it as found and assigning null marks it as not found.
     /// </summary>
     [DataContract]
     public class SelectByIdResponse<T> : Response
@@ -22,7 +22,7 @@ namespace Lansanex.Model.Public.Common
             set
             {
                 _item = value;
-                Found = true;
+                Found = value != null;
             }
         }
     }
