@@ -24,8 +24,9 @@ namespace Lansanex.Model.Public.Common
     public class SelectWithDefaultResponse<T> : SelectResponse<T>
     {
         /// <summary>
-        /// Has no DataMember, so DefaultItem is dropped when serialized by data contract.
+        /// Marked as a DataMember, so DefaultItem is kept when serialized by data contract.
         /// </summary>
+        [DataMember]
         public T DefaultItem { get; set; }
     }
 }
