@@ -39,6 +39,7 @@ namespace Lansanex.Model.Public.Integrations.Azure
         public AzureTenantType TenantType { get; set; }
         [DataMember]
         public AzureDirectorySyncMatchLocationOption DirectorySyncMatchLocationOption { get; set; }
+        [DataMember]
         public AzureDirectorySyncMatchNameOption DirectorySyncMatchNameOption { get; set; }
     }
 }
