@@ -26,10 +26,19 @@ namespace Lansanex.Model.Public.List
         public bool Followed { get; set; }
 
         /// <summary>
-        /// Getter only, initialised once; add to the list rather than replacing it.
+        /// No public setter, initialised once; add to the list rather than replacing it.
         /// </summary>
         [DataMember]
-        public List<string> Icons { get; } = new List<string>();
+        public List<string> Icons { get; private set; } = new List<string>();
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            if (Icons == null)
+            {
+                Icons = new List<string>();
+            }
+        }
 
 
     }
