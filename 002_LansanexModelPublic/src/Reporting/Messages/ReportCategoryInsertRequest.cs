@@ -14,7 +14,9 @@ namespace Lansanex.Model.Public.Reporting.Messages
 		/// </summary>
 		[DataMember]
 		public int? ParentId { get; set; }
+		[DataMember]
 		public DefaultPermission PermissionDefaultType { get; set; }
+		[DataMember]
 		public int? PermissionCopyId { get; set; }
 	}
 }
