@@ -79,20 +79,22 @@ namespace Lansanex.Model.Public.TicketManagement
     }
 
     /// <summary>
-    /// None of these properties is [DataMember]. Under the data contract serializer, form values
-    /// added here serialize as empty objects.
+    /// All of these properties are [DataMember], so form values added here carry their form,
+    /// field and value under the data contract serializer.
     /// </summary>
     [DataContract]
     public class CustomFormFieldValue
     {
+        [DataMember]
         public int FormId { get; set; }
+        [DataMember]
         public int FieldId { get; set; }
+        [DataMember]
         public string Value { get; set; }
     }
 
     /// <summary>
-    /// Only FormId and CollectionParameterName cross the wire. Mappings lacks [DataMember] and is
-    /// dropped.
+    /// FormId, CollectionParameterName and Mappings all cross the wire.
     /// </summary>
     [DataContract]
     public class MultilineCustomFormValue
@@ -103,11 +105,12 @@ namespace Lansanex.Model.Public.TicketManagement
         [DataMember]
         public string CollectionParameterName { get; set; }
 
+        [DataMember]
         public List<MultilineCustomFormValueMapping> Mappings { get; set; }
 
         /// <summary>
-        /// Mappings starts empty when constructed in code, but it is not restored on
-        /// deserialization.
+        /// Mappings starts empty when constructed in code; on deserialization it is read from the
+        /// data.
         /// </summary>
         public MultilineCustomFormValue()
         {
@@ -116,12 +119,14 @@ namespace Lansanex.Model.Public.TicketManagement
     }
 
     /// <summary>
-    /// No members are marked, so this serializes as an empty object.
+    /// Both members are marked, so the field ID and mapping text are serialized.
     /// </summary>
     [DataContract]
     public class MultilineCustomFormValueMapping
     {
+        [DataMember]
         public int FieldId { get; set; }
+        [DataMember]
         public string Mapping { get; set; }
     }
 
