@@ -6,6 +6,7 @@ namespace Lansanex.Model.Public.UserInterface
     [DataContract]
     public class QueueWithColumns : Queue
     {
+        [DataMember]
         public List<ListColumn> Columns { get; set; }
         
         public QueueWithColumns() : base()
