@@ -158,7 +158,7 @@ namespace QuaroBex.LansanexReportBuilder {
             var report = Serializer.Load(out filePath, out fileName);
             if (report != null) {
                 Report = report;
-                using (var memStream = new MemoryStream(Encoding.ASCII.GetBytes(Report.SerializedReportDefinition))) {
+                using (var memStream = new MemoryStream(Encoding.UTF8.GetBytes(Report.SerializedReportDefinition))) {
                     this.xrDesignPanel1.OpenReport(memStream);
                     memStream.Close();
                 }
@@ -192,7 +192,7 @@ namespace QuaroBex.LansanexReportBuilder {
                 var report = ReportServiceWrapper.ReportSelectById(reportId);
                 if (report != null) {
                     Report = report;
-                    using (var memStream = new MemoryStream(Encoding.ASCII.GetBytes(Report.SerializedReportDefinition))) {
+                    using (var memStream = new MemoryStream(Encoding.UTF8.GetBytes(Report.SerializedReportDefinition))) {
                         this.xrDesignPanel1.OpenReport(memStream);
                         memStream.Close();
                     }

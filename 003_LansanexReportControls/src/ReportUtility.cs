@@ -69,14 +69,14 @@ namespace Lansanex.ReportControls
 
 
         /// <summary>
-        /// Reads the bytes as ASCII, so any non-ASCII character in the layout text becomes '?'
-        /// before LoadLayout parses it.
+        /// Reads the bytes as UTF-8, so any non-ASCII character in the layout text is kept
+        /// when LoadLayout parses it.
         /// </summary>
         public static XtraReport GetReportFromString(string reportContent)
         {
             // Load the report layout (xml format) from the string
             var xtraReport = new XtraReport();
-            using (var ms = new MemoryStream(Encoding.ASCII.GetBytes(reportContent)))
+            using (var ms = new MemoryStream(Encoding.UTF8.GetBytes(reportContent)))
             {
                 xtraReport.LoadLayout(ms);
                 ms.Close();
