@@ -105,9 +105,9 @@ namespace Lansanex.ServiceProxy
                 else if(proxySettings.ProxyOperationMode == ProxyOperationMode.UseSpecified)
                 {
                     binding.UseDefaultWebProxy = false;
-                    // Unlike the global proxy in Create, the server is not trimmed here, so a
-                    // trailing slash gives "host/:port".
-                    binding.ProxyAddress = new Uri(proxySettings.ProxyServer + (":" + proxySettings.Port));
+                    // As with the global proxy in Create, a trailing slash is trimmed so the
+                    // address is "host:port".
+                    binding.ProxyAddress = new Uri(proxySettings.ProxyServer.TrimEnd('/') + (":" + proxySettings.Port));
                 }
             }
             // Case-insensitive scheme check; HTTPS endpoints need Transport security or the
