@@ -23,15 +23,15 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
         /// Each id is looked up on its own, and siblings keep the order of the list. A null child
         /// id passes a null child view on, and an empty sibling list gives an empty list.
         /// </summary>
-        public void SetViews(int primaryViewName, List<int> siblingViewNames, int? childViewName)
+        public void SetViews(int primaryViewId, List<int> siblingViewIds, int? childViewId)
         {
-            var parent = ReportServiceWrapper.ReportViewSelectById(primaryViewName);
+            var parent = ReportServiceWrapper.ReportViewSelectById(primaryViewId);
             var siblings = new List<ReportView>();
-            foreach (var sibId in siblingViewNames)
+            foreach (var sibId in siblingViewIds)
             {
                 siblings.Add(ReportServiceWrapper.ReportViewSelectById(sibId));
             }
-            var child = childViewName != null ? ReportServiceWrapper.ReportViewSelectById((int)childViewName) : null;
+            var child = childViewId != null ? ReportServiceWrapper.ReportViewSelectById((int)childViewId) : null;
 
             SetViews(parent, siblings, child);
         }
