@@ -154,10 +154,9 @@ namespace QuaroBex.LansanexReportBuilder
 
         private void btnParameters_Click(object sender, EventArgs e)
         {
-            bool inSchdule = _filtersEnabled;
             // The list is passed by reference and refilled in place on OK. A null query leaves
             // FieldParams empty, so the rename prompt never shows from this dialog.
-            using (var frmSqlParams = new frmSqlParams(Parameters, inSchdule, null, _reportBuilder))
+            using (var frmSqlParams = new frmSqlParams(Parameters, _filtersEnabled, null, _reportBuilder))
             {
                 DialogResult dr = frmSqlParams.ShowDialog();
                 if (dr == DialogResult.OK || Parameters.Count > 0)
