@@ -479,17 +479,17 @@ namespace QuaroBex.LansanexReportBuilder {
             // An existing one is reused, otherwise one is created, so calling this repeatedly
             // never duplicates entries.
             xtraReport.RequestParameters = false;
-            foreach (var pfc in lansanexReport.Parameters)
+            foreach (var reportParameter in lansanexReport.Parameters)
             {
-                Parameter param = FindExistingDevExParam(xtraReport, pfc);
+                Parameter param = FindExistingDevExParam(xtraReport, reportParameter);
                 if (param == null)
                 {
                     param = new Parameter();
-                    param.Name = pfc.GetSafeName().Replace("@", "");
+                    param.Name = reportParameter.GetSafeName().Replace("@", "");
                     xtraReport.Parameters.Add(param);
                 }
-                param.Description = pfc.Name;
-                param.Name = pfc.GetSafeName().Replace("@", "");
+                param.Description = reportParameter.Name;
+                param.Name = reportParameter.GetSafeName().Replace("@", "");
                 param.Visible = false;
                 // This rename must match FindExistingDevExParam exactly, or the next call will not
                 // find this parameter and will add a second copy.
@@ -499,7 +499,7 @@ namespace QuaroBex.LansanexReportBuilder {
                 {
                     // Design-time values are matched by the report parameter's display Name, not
                     // its safe name. The first match wins.
-                    if (sqlParam.Key.Name == pfc.Name)
+                    if (sqlParam.Key.Name == reportParameter.Name)
                     {
                         param.Value = sqlParam.Value;
                         if (sqlParam.Value == null || sqlParam.Value == DBNull.Value)
@@ -515,7 +515,7 @@ namespace QuaroBex.LansanexReportBuilder {
                         break;
                     }
                 }
-                switch (pfc.DataType)
+                switch (reportParameter.DataType)
                 {
                     case ReportDataType.DateTime:
                         {
@@ -569,11 +569,11 @@ namespace QuaroBex.LansanexReportBuilder {
             }
         }
 
-        private static Parameter FindExistingDevExParam(XtraReport xtraReport, ReportParameter pfc)
+        private static Parameter FindExistingDevExParam(XtraReport xtraReport, ReportParameter reportParameter)
         {
             foreach (Parameter param in xtraReport.Parameters)
             {
-                string xtraName = pfc.GetSafeName().Replace("@", "");
+                string xtraName = reportParameter.GetSafeName().Replace("@", "");
                 // A parameter whose safe name is "Name" is exposed as "name" to avoid clashing
                 // with the designer's Name property. UpdateDevExpressParams applies the same rule.
                 if (xtraName == "Name")

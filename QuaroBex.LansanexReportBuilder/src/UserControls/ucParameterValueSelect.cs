@@ -13,31 +13,31 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
         /// <summary>
         /// The parameter this row edits, set once in the constructor.
         /// </summary>
-        private readonly ReportParameter _rfc;
+        private readonly ReportParameter _parameter;
 
         public ReportParameter Parameter
         {
-            get { return _rfc; }
+            get { return _parameter; }
         }
 
         /// <summary>
         /// All editors share one spot, so all are hidden and only those for this parameter are
         /// shown. A lookup field takes priority over the data type.
         /// </summary>
-        public ucParameterValueSelect(ReportParameter rfc)
+        public ucParameterValueSelect(ReportParameter parameter)
         {
             this.InitializeComponent();
-            lblParameterName.Text = rfc.Name + ":";
-            _rfc = rfc;
+            lblParameterName.Text = parameter.Name + ":";
+            _parameter = parameter;
             txtInputParam.Visible = false;
             dtpDateValue.Visible = false;
             txtTimeInput.Visible = false;
             ddlLookupParam.Visible = false;
 
-            if (_rfc.LookupFieldId.HasValue)
+            if (_parameter.LookupFieldId.HasValue)
             {
                 ddlLookupParam.Visible = true;
-                var result = ReportServiceWrapper.ReportFieldSelectAllValues(_rfc.LookupFieldId.Value);
+                var result = ReportServiceWrapper.ReportFieldSelectAllValues(_parameter.LookupFieldId.Value);
                 if (result != null)
                 {
                     // The leading empty entry stands for no value, and GetValue returns null for
@@ -62,7 +62,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
             }
             else
             {
-                switch (_rfc.DataType)
+                switch (_parameter.DataType)
                 {
                     case ReportDataType.Integer:
                     case ReportDataType.Decimal:
@@ -87,7 +87,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
         internal bool IsValid(out string message)
         {
             bool vReturn = false;
-            switch (_rfc.DataType)
+            switch (_parameter.DataType)
             {
                 case ReportDataType.Integer:
                     if (txtInputParam.Text == string.Empty)
@@ -169,7 +169,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
         internal object GetValue()
         {
             object retValue = null;
-            if (_rfc.LookupFieldId != null)
+            if (_parameter.LookupFieldId != null)
             {
                 // Only the empty entry maps to null; any other item is returned as it came from
                 // the service.
@@ -179,7 +179,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
             }
             else
             {
-                switch (_rfc.DataType)
+                switch (_parameter.DataType)
                 {
                     case ReportDataType.Integer:
                     case ReportDataType.Decimal:
