@@ -119,7 +119,7 @@ namespace QuaroBex.LansanexReportBuilder
         {
             // Case-sensitive match. Filter names {"Region"} against new safe names {"Area"} give
             // true, and no filter gives false.
-            if (FieldParams().Any(pwf => !newParameters.Select(s => s.GetSafeName()).Any(fwp => fwp == pwf)))
+            if (FieldParams().Any(filterName => !newParameters.Select(s => s.GetSafeName()).Any(safeName => safeName == filterName)))
             {
                 return true;
             }
@@ -132,7 +132,7 @@ namespace QuaroBex.LansanexReportBuilder
         /// </summary>
         private List<string> FieldParams()
         {
-            List<string> pwf = new List<string>();
+            List<string> parameterNames = new List<string>();
             if (_filter != null)
             {
                 foreach (QueryBase item in _filter.Items)
@@ -140,11 +140,11 @@ namespace QuaroBex.LansanexReportBuilder
                     foreach (QueryBase query in item.Items)
                     {
                         if (query is ReportQueryItem && ((ReportQueryItem) query).ParameterName != null)
-                            pwf.Add(((ReportQueryItem) query).ParameterName);
+                            parameterNames.Add(((ReportQueryItem) query).ParameterName);
                     }
                 }
             }
-            return pwf;
+            return parameterNames;
         }
 
         /// <summary>
