@@ -31,11 +31,11 @@ namespace Lansanex.ReportControls
         protected string ConvertMinutesToHoursAndMinutes(string minutes)
         {
             var result = new StringBuilder();
-            double iMinutes;
+            double parsedMinutes;
 
-            if (!string.IsNullOrEmpty(minutes) && double.TryParse(minutes, out iMinutes))
+            if (!string.IsNullOrEmpty(minutes) && double.TryParse(minutes, out parsedMinutes))
             {
-                var intMinutes = Convert.ToInt32(iMinutes);
+                var intMinutes = Convert.ToInt32(parsedMinutes);
                 // The sign is written once in front so each part stays positive: -135 gives
                 // "-2:15", 59.5 gives "1:00".
                 var absMinutes = Math.Abs(intMinutes);
