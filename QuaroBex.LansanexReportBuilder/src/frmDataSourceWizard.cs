@@ -315,11 +315,18 @@ namespace QuaroBex.LansanexReportBuilder
                             rb.Checked = false;
                             foreach (RadioButton control in pnlPrimaryView.Controls)
                             {
-                                if (((ReportView)control.Tag).Id == _primaryViewName.Id)
+                                if (((ReportView)control.Tag).Id == oldPrimary)
                                 {
+                                    // The old view comes back as it was: its button is checked
+                                    // without this handler, so its columns are not reloaded.
+                                    _primaryViewName = (ReportView)control.Tag;
+                                    control.CheckedChanged -= rbPrimaryView_CheckedChanged;
                                     control.Checked = true;
+                                    control.CheckedChanged += rbPrimaryView_CheckedChanged;
                                 }
                             }
+                            wpSiblingView.DescriptionText = String.Format(LocalizedText.PleaseChooseOneToOne, _primaryViewName.Name);
+                            wpChildView.DescriptionText = String.Format(LocalizedText.PleaseChooseOneToMany, _primaryViewName.Name);
                             return;
                         }
                         else

@@ -114,7 +114,8 @@ namespace ReportBuilder.Tests
                 {
                     var steps = Answer.All(wizard).OfType<WizardControl>().Single();
                     Answer.Press(steps, "Next >");
-                    Answer.All(wizard).OfType<RadioButton>().First(r => r.Text == "Tickets").Checked = true;
+                    Func<string, RadioButton> view = name => Answer.All(wizard).OfType<RadioButton>().First(r => r.Text == name);
+                    view("Tickets").Checked = true;
                     Answer.Press(steps, "Next >");                                  // siblings
                     Answer.Press(steps, "Next >");                                  // child
                     Answer.Press(steps, "Next >");                                  // parameters
@@ -126,6 +127,11 @@ namespace ReportBuilder.Tests
                     Choose(Find<ComboBox>(matchAll, "ddlView"), "Tickets");
                     Choose(Find<ComboBox>(matchAll, "ddlField"), "Status");
                     Choose(Find<ComboBox>(matchAll, "ddlParameter"), "Status");
+                    for (int i = 0; i < 4; i++) Answer.Press(steps, "< Back");      // to the primary view
+                    Then(warning => Answer.Press(warning, "No"));                   // keep the filter
+                    view("Clients").Checked = true;
+                    Assert.True(view("Tickets").Checked && !view("Clients").Checked);
+                    for (int i = 0; i < 4; i++) Answer.Press(steps, "Next >");      // to the filters again
                     Answer.Press(steps, "Next >");                                  // sort order
                     Answer.Press(steps, "< Back");
                     Answer.Press(steps, "Next >");                                  // leaving the filters again
