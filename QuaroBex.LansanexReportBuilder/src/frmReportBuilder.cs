@@ -287,7 +287,8 @@ namespace QuaroBex.LansanexReportBuilder {
             Report.SerializedReportDefinition = rdText;
 
             // An Id of 0 means the report has never been published, so it is inserted. Any other
-            // Id updates the existing server record.
+            // Id updates the existing server record. Either way a published report gets a new Id.
+            int unpublishedId = Report.Id;
             if (Report.Id == 0) {
                 try {
                     ReportServiceWrapper.ReportInsert(Report);
@@ -314,9 +315,11 @@ namespace QuaroBex.LansanexReportBuilder {
                 this.Text = Report.Title + " - " + LocalizedText.REPORTBUILDER_APP_NAME;
             }
 
-            // The state is marked Saved even when the insert or update raised an error and a
-            // message was shown.
-            this.xrDesignPanel1.ReportState = ReportState.Saved;
+            // A report whose insert or update failed, with an error or an error message, keeps its
+            // old Id and stays unsaved, so closing still asks about the changes.
+            if (Report.Id != unpublishedId) {
+                this.xrDesignPanel1.ReportState = ReportState.Saved;
+            }
             Cursor.Current = Cursors.Default;
         }
 

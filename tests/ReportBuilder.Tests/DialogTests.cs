@@ -205,6 +205,13 @@ namespace ReportBuilder.Tests
             Assert.NotEqual(firstId, _builder.Report.Id);
             Assert.Single(ReportServiceWrapper.ReportSelectAll(), r => r.Title == "Ticket list");
             Assert.Equal(guid, ReportServiceWrapper.ReportSelectById(_builder.Report.Id).Guid);
+
+            _builder.Report.Id = firstId;                                           // replaced above: gone
+            Panel.ReportState = ReportState.Changed;
+            Then(save => { Then(error => Answer.Press(error, "OK")); Answer.Press(save, "OK"); });
+            Ribbon("btnVPublish_ItemClick");
+
+            Assert.Equal(ReportState.Changed, Panel.ReportState);
         }
 
         private static void ChooseReport(Form load, string title)
