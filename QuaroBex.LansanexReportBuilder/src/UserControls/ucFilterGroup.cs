@@ -177,7 +177,7 @@ namespace QuaroBex.LansanexReportBuilder.UserControls
         /// </summary>
         public void SetFilter(Query query)
         {
-            _filters.Clear();
+            ClearFilterConditions();
 
             List<ReportView> views = new List<ReportView>();
             views.Add(_primaryViewName);
